@@ -222,10 +222,11 @@ namespace Avatar
                             dgv.Rows[iRow].Cells[iCol].Value = ButtonData.Title;
                             dgv.Rows[iRow].Cells[iCol].Tag = ButtonData.MusicSrc;
                             dgv.Rows[iRow].Cells[iCol].ToolTipText = ButtonData.Note;
-                            dgv2.Rows[iRow].Cells[iCol].ToolTipText = ButtonData.ButtonId.Replace("'", "");
+                            dgv2.Rows[iRow].Cells[iCol].Value = ButtonData.ButtonId.Replace("'", "");
                             sb.Append(" insert into tb_Button ( ");
                             sb.Append(" ButtonId,   ");
                             sb.Append(" PageId,     ");
+                            sb.Append(" CellNo,     ");
                             sb.Append(" CellRow,    ");
                             sb.Append(" CellCol,    ");
                             sb.Append(" Title,      ");
@@ -236,6 +237,7 @@ namespace Avatar
                             sb.Append(" ) values (  ");
                             sb.Append(ButtonData.ButtonId + ",'");
                             sb.Append(CurView.PageId + "','");
+                            sb.Append(AHelper.CalcCellNo(iRow, iCol) + "','");
                             sb.Append(iRow + "','");
                             sb.Append(iCol + "','");
                             sb.Append(DBHelper.String2Json(ButtonData.Title) + "','");

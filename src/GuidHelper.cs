@@ -1,0 +1,16 @@
+using System;
+
+namespace Avatar
+{
+    public static class GuidHelper
+    {
+        /// <summary>
+        /// 新 GUID，quoted 为 true 时带单引号，可直接拼入 SQL
+        /// </summary>
+        public static string NewGuid(bool quoted)
+        {
+            string id = Guid.NewGuid().ToString();
+            return quoted ? "'" + id + "'" : id;
+        }
+    }
+}
