@@ -31,7 +31,7 @@ namespace Avatar
         {
             var grid = (DataGridView)sender;
             var rect = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, grid.RowHeadersWidth - 4, e.RowBounds.Height);
-            TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, rect,
+            TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), grid.Font, rect,
                 SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Right);
         }
 

@@ -50,7 +50,8 @@ namespace Avatar.Tests
             {
                 Ui.Get<TextEdit>(f, "txtTitle").Text = "";
                 Ui.Get<SimpleButton>(f, "btnOK").PerformClick();
-            }, Ui.Ok, f => f.Close());
+                f.Close();
+            }, Ui.Ok);
             Item("barBtnEditMusic");
             Assert.Equal(1, Count("select * from tb_Button where Title = 'keep'"));
         }
@@ -210,9 +211,7 @@ namespace Avatar.Tests
             Ui.Answer(Ui.Ok);
             Item("barBtnVerifyMusic");
             Assert.Contains(Ui.Dialogs, d => d.Contains("没有无效的音乐按钮"));
-            RightClickCell(0, 0);
-            Ui.Answer(Ui.Ok);
-            Item("barBtnCopyToCUE");
+            AddMusic(0, 1, Path.Combine(Ui.Dir, "d.wav"));
             File.Delete(Path.Combine(Ui.Dir, "d.wav"));
             int rows = 0;
             Ui.Answer(f => { rows = Ui.Get<DataGridView>(f, "dgv").RowCount; f.Close(); });

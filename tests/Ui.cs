@@ -108,7 +108,8 @@ namespace Avatar.Tests
                 var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Dialogs.Add((answer == null ? "unexpected " : "") + f.Text + "|" + (text == null ? "" : text.GetValue(f)));
                 Console.WriteLine("dialog: " + Dialogs.Last());
-                (answer ?? (d => d.Close()))(f);
+                // answered after the tick, so that a dialog the answer opens is answered in turn
+                f.BeginInvoke(new MethodInvoker(() => (answer ?? (d => d.Close()))(f)));
             }
         }
 

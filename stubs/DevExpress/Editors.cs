@@ -61,6 +61,12 @@ namespace DevExpress.XtraEditors
             get { return allowFocus; }
             set { allowFocus = value; SetStyle(ControlStyles.Selectable, value); }
         }
+
+        /// <summary>Clicks the button even when it takes no focus (AllowFocus = false).</summary>
+        public new void PerformClick()
+        {
+            if (Enabled) OnClick(EventArgs.Empty);
+        }
     }
 
     public class LabelControl : Label
