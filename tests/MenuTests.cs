@@ -264,9 +264,9 @@ namespace Avatar.Tests
         {
             frm = Ui.Start();
             AddPage(1, "p1");
-            AddMusic(0, 0, Ui.NewWav("n1.wav", 1));
+            AddMusic(0, 0, Ui.NewWav("n1.wav", 1.5));
             AddPage(2, "p2");
-            AddMusic(0, 0, Ui.NewWav("n2.wav", 1));
+            AddMusic(0, 0, Ui.NewWav("n2.wav", 1.5));
             Ui.Answer(f =>
             {
                 Ui.Get<CheckEdit>(f, "chkAutoNextPage").Checked = true;
@@ -280,7 +280,7 @@ namespace Avatar.Tests
             Click("btnPage1");
             Click("btnPlayList");
             ClickCell(0, 0);
-            Ui.Wait(2600);
+            Ui.Wait(3000);
             Assert.Equal(2, CurView.PageNo);
             Ui.Run(() => Assert.Equal(AHelper.ButtonPlayingColor, Cell(0, 0).Style.BackColor));
         }

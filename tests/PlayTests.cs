@@ -92,16 +92,16 @@ namespace Avatar.Tests
         [Fact]
         public void Modes_NextAndPlaylistGoOnByThemselves()
         {
-            Page(1, 1, 1);
+            Page(2, 2, 2);
             ClickCell(0, 0);
             Click("btnNext");
             Assert.Equal(AHelper.ButtonPlayedColor, Colour(0, 0));
             Assert.Equal(AHelper.ButtonPlayingColor, Colour(0, 1));
             Click("btnPlayList");
-            Ui.Wait(2800);
+            Ui.Wait(3600);
             Assert.Equal(AHelper.ButtonPlayedColor, Colour(0, 1));
             Assert.Equal(AHelper.ButtonPlayingColor, Colour(0, 2));
-            Ui.Wait(1800);
+            Ui.Wait(3400);
             Assert.Equal(PlayStates.Stopped, BASSHelper.PlayState);
             Assert.Equal(AHelper.ButtonPlayedColor, Colour(0, 2));
         }
@@ -109,11 +109,11 @@ namespace Avatar.Tests
         [Fact]
         public void Modes_KeyboardPlayWaitsForSpace()
         {
-            Page(1, 1);
+            Page(1.5, 1.5);
             Click("btnPlayList");
             Click("btnRapidFire");
             ClickCell(0, 0);
-            Ui.Wait(2500);
+            Ui.Wait(2800);
             Assert.Equal(PlayStates.Stopped, BASSHelper.PlayState);
             Assert.Equal(Color.Empty, Colour(0, 1));
             Ui.Run(() => Ui.Raise(frm, "OnKeyDown", new KeyEventArgs(Keys.Space)));
@@ -135,11 +135,11 @@ namespace Avatar.Tests
         [Fact]
         public void Modes_LoopReplaysTheTrack()
         {
-            Page(1, 1);
+            Page(1.5, 1.5);
             Click("btnLoop");
             Ui.Run(() => Assert.False(B("btnPlayList").Enabled));
             ClickCell(0, 0);
-            Ui.Wait(2600);
+            Ui.Wait(3000);
             Assert.Equal(PlayStates.Playing, BASSHelper.PlayState);
             Assert.Equal(AHelper.ButtonPlayingColor, Colour(0, 0));
             Assert.Equal(Color.Empty, Colour(0, 1));

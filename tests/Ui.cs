@@ -68,9 +68,11 @@ namespace Avatar.Tests
             return Run(() =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                // a new start of the program begins with its static state as the program starts it
+                foreach (Type t in typeof(FrmMain).Assembly.GetTypes())
+                    if (t.TypeInitializer != null && !t.ContainsGenericParameters) t.TypeInitializer.Invoke(null, null);
                 DBHelper.DbFile = Path.Combine(Dir, "Avatar.db");
                 IniHelper.IniFile = Path.Combine(Dir, "Avatar.ini");
-                AHelper.IsFirstLoad = true;
                 var frm = new FrmMain();
                 frm.Show();
                 return frm;

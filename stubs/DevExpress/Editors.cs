@@ -62,6 +62,20 @@ namespace DevExpress.XtraEditors
             set { allowFocus = value; SetStyle(ControlStyles.Selectable, value); }
         }
 
+        /// <summary>
+        /// Paints the face and a single line of text itself: Mono's Button draws no text at all when the
+        /// line is taller than the button's text area, as with the page buttons.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            ControlPaint.DrawButton(e.Graphics, ClientRectangle, Enabled ? ButtonState.Normal : ButtonState.Inactive);
+            if (!Appearance.BackColor.IsEmpty)
+                using (var brush = new SolidBrush(Appearance.BackColor))
+                    e.Graphics.FillRectangle(brush, Rectangle.Inflate(ClientRectangle, -2, -2));
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+        }
+
         /// <summary>Clicks the button even when it takes no focus (AllowFocus = false).</summary>
         public new void PerformClick()
         {
