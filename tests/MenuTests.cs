@@ -220,6 +220,10 @@ namespace Avatar.Tests
             Ui.Answer(f => { rows = Ui.Get<DataGridView>(f, "dgv").RowCount; f.Close(); });
             Item("barBtnVerifyMusic");
             Assert.Equal(2, rows);
+            AddMusic(0, 2, Ui.NewWav("e.wav", 1));
+            Ui.Answer(f => { rows = Ui.Get<DataGridView>(f, "dgv").RowCount; f.Close(); });
+            Item("barBtnAllMusic");
+            Assert.Equal(3, rows);
         }
 
         [Fact]
