@@ -27,7 +27,7 @@ namespace Avatar
         {
             using (OpenFileDialog ofd = new OpenFileDialog())
             {
-                ofd.Filter = "音乐文件|*.mp3;*.wav;*.wma;*.ogg;*.flac;*.m4a|所有文件|*.*";
+                ofd.Filter = "音乐文件(*.ape,*.flac,*.mp3,*.mp2,*.mp1,*.ogg,*.wav,*.aiff,*.m4a)|*.ape;*.flac;*.mp3;*.mp2;*.mp1;*.ogg;*.wav;*.aiff;*.m4a|全部文件(*.*)|*.*";
                 if (ofd.ShowDialog() == DialogResult.OK) txtMusicSrc.Text = ofd.FileName;
             }
         }

@@ -88,7 +88,6 @@ namespace Avatar
         private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             tmrMusic.Stop();
-            if (BASSHelper.tmrBASS != null) BASSHelper.tmrBASS.Stop();
             BASSHelper.Free();
         }
 

@@ -25,7 +25,6 @@ namespace DevExpress.XtraEditors
     public class SimpleButton : Button
     {
         readonly TipHolder tips;
-        BorderStyles buttonStyle;
         bool allowFocus = true;
 
         public SimpleButton()
@@ -33,15 +32,9 @@ namespace DevExpress.XtraEditors
             tips = new TipHolder(this);
             Appearance.Changed += (s, e) =>
             {
-                BackColor = Appearance.BackColor;
-                UseVisualStyleBackColor = Appearance.BackColor.IsEmpty;
                 ForeColor = Appearance.ForeColor;
                 Font = Appearance.Font;
-            };
-            ImageOptions.Changed += (s, e) =>
-            {
-                Image = ImageOptions.Image;
-                TextImageRelation = Image == null ? TextImageRelation.Overlay : TextImageRelation.ImageBeforeText;
+                Invalidate();
             };
         }
 
@@ -50,11 +43,7 @@ namespace DevExpress.XtraEditors
         public SuperToolTip SuperTip { get { return tips.Super; } set { tips.Super = value; } }
         public object StyleController { get; set; }
 
-        public BorderStyles ButtonStyle
-        {
-            get { return buttonStyle; }
-            set { buttonStyle = value; FlatStyle = value == BorderStyles.Default || value == BorderStyles.Style3D ? FlatStyle.Standard : FlatStyle.Flat; }
-        }
+        public BorderStyles ButtonStyle { get; set; }
 
         public bool AllowFocus
         {

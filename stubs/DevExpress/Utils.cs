@@ -77,13 +77,9 @@ namespace DevExpress.Utils
 
     public class ImageOptions
     {
-        Image image, largeImage;
-        Svg.SvgImage svgImage;
-        public event EventHandler Changed;
-        public Image Image { get { return image; } set { image = value; OnChanged(); } }
-        public Image LargeImage { get { return largeImage; } set { largeImage = value; OnChanged(); } }
-        public Svg.SvgImage SvgImage { get { return svgImage; } set { svgImage = value; OnChanged(); } }
-        void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+        public Image Image { get; set; }
+        public Image LargeImage { get; set; }
+        public Svg.SvgImage SvgImage { get; set; }
     }
 
     /// <summary>Shows a control's ToolTip text, or else its SuperTip text, as a plain tooltip (re-read on each MouseEnter).</summary>
