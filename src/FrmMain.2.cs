@@ -150,7 +150,7 @@ namespace Avatar
                             if (iIndex4Files > Files.Length - 1) break;
                             file = new FileInfo(Files[iIndex4Files]);
                         }
-                        while (("音乐文件(*.ape,*.flac,*.mp3,*.mp2,*.mp1,*.ogg,*.wav,*.aiff,*.m4a)|*.ape;*.flac;*.mp3;*.mp2;*.mp1;*.ogg;*.wav;*.aiff;*.m4a|全部文件(*.*)|*.*").IndexOf(file.Extension) == -1);
+                        while (file.Extension == "" || ("音乐文件(*.ape,*.flac,*.mp3,*.mp2,*.mp1,*.ogg,*.wav,*.aiff,*.m4a)|*.ape;*.flac;*.mp3;*.mp2;*.mp1;*.ogg;*.wav;*.aiff;*.m4a|全部文件(*.*)|*.*").IndexOf(file.Extension, StringComparison.OrdinalIgnoreCase) == -1);
                         if (iIndex4Files > Files.Length - 1)
                         {
                             break;
@@ -194,7 +194,7 @@ namespace Avatar
                     }
                 }
                 // 写入数据库
-                DBHelper.Insert(p1);
+                if (p1.Length > 0) DBHelper.Insert(p1);
             }
         }
         // 编辑音乐
@@ -302,6 +302,7 @@ namespace Avatar
                 if (colorD.ShowDialog() == DialogResult.OK)
                 {
                     dgv.RowsDefaultCellStyle.ForeColor = colorD.Color;
+                    ButtonFont.ButtonFontColor = ColorTranslator.ToHtml(colorD.Color);
                     IniHelper.WriteString("Main", "ButtonFontColor", ColorTranslator.ToHtml(colorD.Color));
                 }
             }

@@ -221,6 +221,7 @@ namespace Avatar
             #region 按钮状态
             btnPause.Enabled = false;
             btnStop.Enabled = false;
+            trackProgress.Enabled = false;
             lblCurPlay.Text = "";
             lblCurPlay.ToolTip = "";
             lblCurPlay.SuperTip.Items.Clear();
@@ -313,6 +314,7 @@ namespace Avatar
                             CurPlay.CellNo = Convert.ToInt32(tb.Rows[0]["CellNo"]);
                             CurPlay.CellRow = Convert.ToInt32(tb.Rows[0]["CellRow"]);
                             CurPlay.CellCol = Convert.ToInt32(tb.Rows[0]["CellCol"]);
+                            ButtonData.MusicSrc = tb.Rows[0]["MusicSrc"].ToString();
                         }
                         #region 下页
                         else if (AHelper.IsAutoNextPage && CurPlay.PageNo < 18 && CurPlay.PageText != "选听")
@@ -400,6 +402,7 @@ namespace Avatar
                             CurPlay.CellNo = Convert.ToInt32(tb.Rows[0]["CellNo"]);
                             CurPlay.CellRow = Convert.ToInt32(tb.Rows[0]["CellRow"]);
                             CurPlay.CellCol = Convert.ToInt32(tb.Rows[0]["CellCol"]);
+                            ButtonData.MusicSrc = tb.Rows[0]["MusicSrc"].ToString();
                         }
                         #region 下页随机
                         else if (AHelper.IsAutoNextPage && CurPlay.PageNo < 18 && CurPlay.PageText != "选听")
@@ -456,12 +459,12 @@ namespace Avatar
                 }
             }
 
-            // The row and column index into dgv, so they must match the grid bound by BindButton
-            // for the page now shown.
+            // The file comes from the chosen tb_Button row; the grid cell is coloured only when the
+            // playing page is the one shown.
             if (CurPlay.CellRow != -1 && CurPlay.CellCol != -1)
             {
-                ButtonData.MusicSrc = Convert.ToString(dgv.Rows[CurPlay.CellRow].Cells[CurPlay.CellCol].Tag);
-                dgv.Rows[CurPlay.CellRow].Cells[CurPlay.CellCol].Style.BackColor = AHelper.ButtonPlayingColor;
+                if (Convert.ToString(CurPlay.PageId) == Convert.ToString(CurView.PageId))
+                    dgv.Rows[CurPlay.CellRow].Cells[CurPlay.CellCol].Style.BackColor = AHelper.ButtonPlayingColor;
                 StringBuilder strSQL = new StringBuilder();
                 strSQL.Append(" update  tb_Button    ");
                 // State 1 marks the button as playing. btnResetPage only resets state 2, so this
@@ -546,6 +549,7 @@ namespace Avatar
         /// </summary>
         private void trackProgress_MouseDown(object sender, MouseEventArgs e)
         {
+            tmrMusic.Stop();
             BASSHelper.Pause();
         }
 
@@ -553,6 +557,7 @@ namespace Avatar
         {
             BASSHelper.CurrentPosition = trackProgress.Value;
             BASSHelper.Play(false, true);
+            tmrMusic.Start();
         }
         #endregion
     }

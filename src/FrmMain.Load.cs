@@ -17,6 +17,11 @@ namespace Avatar
         /// </summary>
         public static FrmMain Instance;
 
+        /// <summary>
+        /// 最近一次在按钮表格上按下的鼠标键
+        /// </summary>
+        private MouseButtons gridMouseButton;
+
         public FrmMain()
         {
             InitializeComponent();
@@ -128,8 +133,14 @@ namespace Avatar
 
         private void ShowCurPlay()
         {
-            lblCurPlay.Text = "当前播放：" + PageCaption(CurPlay.GroupText, CurPlay.PageNo, CurPlay.PageText)
-                + " - " + dgv.Rows[CurPlay.CellRow].Cells[CurPlay.CellCol].Value;
+            // 标题取自数据库：播放的页面不一定是显示的页面
+            using (DataTable table = DBHelper.GetDataTable(new StringBuilder(" select Title from tb_Button where ButtonId = @ButtonId "),
+                new SQLiteParameter("@ButtonId", CurPlay.ButtonId)))
+            {
+                lblCurPlay.Text = "当前播放：" + PageCaption(CurPlay.GroupText, CurPlay.PageNo, CurPlay.PageText)
+                    + " - " + (table.Rows.Count > 0 ? table.Rows[0]["Title"] : "");
+            }
+            dgv.Invalidate();
         }
 
         private static string PageCaption(string groupText, int pageNo, string pageText)
@@ -148,6 +159,7 @@ namespace Avatar
                 new SQLiteParameter("@ButtonId", CurPlay.ButtonId));
             if (Convert.ToString(CurPlay.PageId) == Convert.ToString(CurView.PageId) && CurPlay.CellRow != -1 && CurPlay.CellCol != -1)
                 dgv.Rows[CurPlay.CellRow].Cells[CurPlay.CellCol].Style.BackColor = AHelper.ButtonPlayedColor;
+            dgv.Invalidate();
             // 没有下一首时 GetNextMusic 以 -1 结束播放
             CurPlay.ButtonId = null;
             CurPlay.CellRow = -1;

@@ -25,6 +25,10 @@ namespace Avatar
             }
             else
             {
+                // Mono raises CellClick on the press of every mouse button: a right press opens the
+                // button menu and a press in move mode starts a drag, neither plays.
+                if (gridMouseButton == MouseButtons.Right || AHelper.IsMoveMode)
+                    return;
                 SetPrevButtonBackColor();
                 if (string.IsNullOrEmpty(Convert.ToString(dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag)))
                     return;
@@ -44,6 +48,7 @@ namespace Avatar
             if (!File.Exists(ButtonData.MusicSrc))
             {
                 MT.Error("音乐文件不存在");
+                CurPlay.ButtonId = null;
                 return;
             }
 
@@ -75,6 +80,8 @@ namespace Avatar
 
         private void dgv_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
         {
+            // Mono selects the cell after CellClick, which would hide the playing colour.
+            dgv.ClearSelection();
             if (e.Button != MouseButtons.Right)
                 return;
             if (e.RowIndex == -1 | e.ColumnIndex == -1)
@@ -114,6 +121,7 @@ namespace Avatar
 
         private void dgv_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
+            gridMouseButton = e.Button;
             if (!AHelper.IsMoveMode)
                 return;
             if (dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value != null)
@@ -125,6 +133,8 @@ namespace Avatar
                 DragButton.SrcCellTag = Convert.ToString(dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag);
                 DragButton.SrcCellToolTipText = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].ToolTipText;
             }
+            else
+                DragButton.SrcCellValue = "";
         }
 
         private void dgv_CellMouseMove(object sender, DataGridViewCellMouseEventArgs e)
@@ -142,8 +152,9 @@ namespace Avatar
 
         private void dgv_DragEnter(object sender, DragEventArgs e)
         {
+            // X file managers offer a drop as Copy only.
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
-                e.Effect = DragDropEffects.Link;
+                e.Effect = (e.AllowedEffect & DragDropEffects.Link) != 0 ? DragDropEffects.Link : DragDropEffects.Copy;
             else
                 e.Effect = DragDropEffects.None;
         }
@@ -166,6 +177,7 @@ namespace Avatar
                 dgv.Rows[DragButton.SrcCellRow].Cells[DragButton.SrcCellCol].Tag = null;
                 dgv.Rows[DragButton.SrcCellRow].Cells[DragButton.SrcCellCol].ToolTipText = null;
                 dgv.Rows[DragButton.SrcCellRow].Cells[DragButton.SrcCellCol].Style.BackColor = AHelper.ButtonEmptyColor;
+                dgv2.Rows[DragButton.SrcCellRow].Cells[DragButton.SrcCellCol].Value = null;
                 Point iPoint = DgvHelper.GetRowFromPoint(dgv, e.X, e.Y);
                 DragButton.TgtCellRow = iPoint.X;
                 DragButton.TgtCellCol = iPoint.Y;
@@ -205,7 +217,7 @@ namespace Avatar
                                     break;
 
                                 öFileInfo = new FileInfo(files[file_index]);
-                                if ("音乐文件(*.ape,*.flac,*.mp3,*.mp2,*.mp1,*.ogg,*.wav,*.aiff,*.m4a)|*.ape;*.flac;*.mp3;*.mp2;*.mp1;*.ogg;*.wav;*.aiff;*.m4a|全部文件(*.*)|*.*".IndexOf(öFileInfo.Extension) != -1)
+                                if (öFileInfo.Extension != "" && "音乐文件(*.ape,*.flac,*.mp3,*.mp2,*.mp1,*.ogg,*.wav,*.aiff,*.m4a)|*.ape;*.flac;*.mp3;*.mp2;*.mp1;*.ogg;*.wav;*.aiff;*.m4a|全部文件(*.*)|*.*".IndexOf(öFileInfo.Extension, StringComparison.OrdinalIgnoreCase) != -1)
                                     break;
                             }
 

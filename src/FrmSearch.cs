@@ -390,7 +390,11 @@ namespace Avatar
             sb.Append(" where  ButtonId in (" + ids + ")");
             // Grid rows are removed only after the database delete succeeds, so the list never
             // hides rows that still exist.
-            if (DBHelper.Delete(sb)) DgvHelper.DeleteSelectedRows(dgv);
+            if (DBHelper.Delete(sb))
+            {
+                DgvHelper.DeleteSelectedRows(dgv);
+                FrmMain.Instance.BindButton();
+            }
         }
 
 

@@ -30,6 +30,17 @@ namespace Avatar.Tests
         {
             Ui.Run(() => Ui.Raise(Grid, "OnCellMouseUp", new DataGridViewCellMouseEventArgs(col, row, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0))));
         }
+        /// <summary>Presses and releases a mouse button on a cell, as the mouse does on the grid.</summary>
+        protected void Press(int row, int col, MouseButtons button)
+        {
+            Ui.Run(() =>
+            {
+                Rectangle r = Grid.GetCellDisplayRectangle(col, row, false);
+                var m = new MouseEventArgs(button, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+                Ui.Raise(Grid, "OnMouseDown", m);
+                Ui.Raise(Grid, "OnMouseUp", m);
+            });
+        }
         protected void ClickCell(int row, int col)
         {
             Ui.Run(() => Ui.Raise(Grid, "OnCellClick", new DataGridViewCellEventArgs(col, row)));
@@ -218,12 +229,15 @@ namespace Avatar.Tests
             Assert.Contains(Ui.Dialogs, d => d.Contains("请先添加页面"));
             AddPage(1, "p");
             File.WriteAllText(Path.Combine(Ui.Dir, "notes.txt"), "x");
-            AddMusic(1, 5, Ui.NewWav("one.wav", 1), Path.Combine(Ui.Dir, "notes.txt"), Ui.NewWav("two.wav", 1));
+            File.WriteAllText(Path.Combine(Ui.Dir, "notes"), "x");
+            AddMusic(0, 0, Path.Combine(Ui.Dir, "notes.txt"));
+            Assert.Equal(0, Count("select * from tb_Button"));
+            AddMusic(1, 5, Ui.NewWav("one.wav", 1), Path.Combine(Ui.Dir, "notes.txt"), Path.Combine(Ui.Dir, "notes"), Ui.NewWav("TWO.WAV", 1));
             Click("btnPage1");
             Ui.Run(() =>
             {
                 Assert.Equal("one", Cell(1, 5).Value);
-                Assert.Equal("two", Cell(2, 0).Value);
+                Assert.Equal("TWO", Cell(2, 0).Value);
             });
             Assert.Equal(2, Count("select * from tb_Button"));
         }
@@ -233,8 +247,13 @@ namespace Avatar.Tests
         {
             frm = Ui.Start();
             AddPage(1, "p");
-            var data = new DataObject(DataFormats.FileDrop, new[] { Ui.NewWav("d1.wav", 1), Ui.NewWav("d2.wav", 1) });
-            Ui.Run(() => Ui.Raise(Grid, "OnDragDrop", new DragEventArgs(data, 0, 10, 10, DragDropEffects.Link, DragDropEffects.Link)));
+            File.WriteAllText(Path.Combine(Ui.Dir, "notes"), "x");
+            var data = new DataObject(DataFormats.FileDrop, new[] { Ui.NewWav("d1.wav", 1), Path.Combine(Ui.Dir, "notes"), Ui.NewWav("d2.WAV", 1) });
+            // an X file manager offers the drop as Copy only
+            var enter = new DragEventArgs(data, 0, 10, 10, DragDropEffects.Copy, DragDropEffects.None);
+            Ui.Run(() => Ui.Raise(Grid, "OnDragEnter", enter));
+            Assert.Equal(DragDropEffects.Copy, enter.Effect);
+            Ui.Run(() => Ui.Raise(Grid, "OnDragDrop", new DragEventArgs(data, 0, 10, 10, DragDropEffects.Copy, DragDropEffects.Copy)));
             Ui.Run(() => Assert.Equal("d2", Cell(0, 1).Value));
             Assert.Equal(1, Count("select * from tb_Button where CellNo = 2"));
             RightClickCell(0, 1);

@@ -123,6 +123,8 @@ namespace Avatar.Tests
             Ui.Answer(Ui.Colour(5));
             Item("barBtnSetButtonFontColor");
             Color colour = Ui.Run(() => Grid.RowsDefaultCellStyle.ForeColor);
+            Ui.Answer(Ui.Ok);
+            Item("barBtnSetButtonFontColor");
             frm = Ui.Start(false);
             Ui.Run(() =>
             {
@@ -131,24 +133,37 @@ namespace Avatar.Tests
             });
         }
 
+        void Drag(int row, int col, int toRow, int toCol)
+        {
+            Press(row, col, MouseButtons.Left);
+            Ui.Run(() =>
+            {
+                Rectangle r = Grid.GetCellDisplayRectangle(toCol, toRow, false);
+                Point p = Grid.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
+                Ui.Raise(Grid, "OnDragDrop", new DragEventArgs(new DataObject(DragButton.SrcCellValue), 0, p.X, p.Y, DragDropEffects.Move, DragDropEffects.Move));
+            });
+        }
+
         [Fact]
         public void MoveMode_DraggedButtonLandsOnTheCellAndStays()
         {
-            PageWith("m");
+            PageWith("a", "b");
             Click("btnMoveMode");
-            Ui.Run(() =>
-            {
-                Ui.Raise(Grid, "OnCellMouseDown", new DataGridViewCellMouseEventArgs(0, 0, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
-                Rectangle r = Grid.GetCellDisplayRectangle(3, 2, false);
-                Point p = Grid.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
-                Ui.Raise(Grid, "OnDragDrop", new DragEventArgs(new DataObject("m"), 0, p.X, p.Y, DragDropEffects.Move, DragDropEffects.Move));
-            });
+            Drag(0, 0, 0, 0);
+            Drag(0, 0, 2, 3);
+            Drag(0, 1, 0, 0);
+            Assert.Equal(PlayStates.Stopped, BASSHelper.PlayState);
+            // a press on an empty cell starts no drag
+            Press(0, 1, MouseButtons.Left);
+            Assert.Equal("", DragButton.SrcCellValue);
             frm = Ui.Start(false);
             Ui.Run(() =>
             {
-                Assert.Equal("m", Cell(2, 3).Value);
-                Assert.Null(Cell(0, 0).Value);
+                Assert.Equal("a", Cell(2, 3).Value);
+                Assert.Equal("b", Cell(0, 0).Value);
+                Assert.Null(Cell(0, 1).Value);
             });
+            Assert.Equal(2, Count("select * from tb_Button"));
         }
 
         [Fact]
@@ -261,6 +276,8 @@ namespace Avatar.Tests
             Click("btnFind");
             Assert.Equal(1, found);
             Assert.Equal(1, Count("select * from tb_Button"));
+            // the main grid no longer shows the deleted button
+            Ui.Run(() => Assert.Single(new[] { Cell(0, 0).Value, Cell(0, 1).Value }, v => v != null));
         }
 
         [Fact]

@@ -34,7 +34,10 @@ namespace Avatar.Tests
         public void Play_ShowsTimesProgressAndMetersThenTurnsRed()
         {
             Page(3);
-            ClickCell(0, 0);
+            Press(0, 0, MouseButtons.Right);
+            Assert.Equal(PlayStates.Stopped, BASSHelper.PlayState);
+            Press(0, 0, MouseButtons.Left);
+            Ui.Run(() => Assert.False(Cell(0, 0).Selected));
             Assert.Equal(AHelper.ButtonPlayingColor, Colour(0, 0));
             Assert.Equal("00:00:03", Label("lblTotalTime"));
             Assert.Contains("s0", Label("lblCurPlay"));
@@ -46,20 +49,28 @@ namespace Avatar.Tests
                 Assert.True(F<TrackBarControl>("trackProgress").Value >= 1);
                 Assert.True(F<ProgressBarControl>("progress1").Position > 0);
             });
+            int repainted = 0;
+            Ui.Run(() => Grid.Invalidated += (s, e) => repainted++);
             Ui.Wait(3000);
             Assert.Equal(AHelper.ButtonPlayedColor, Colour(0, 0));
+            Assert.True(repainted > 0);
             Assert.Equal(1, Count("select * from tb_Button where PlayState = 2"));
         }
 
         [Fact]
         public void Play_MissingFileIsReported()
         {
-            Page(1);
+            Page(1, 1);
             File.Delete(Path.Combine(Ui.Dir, "s0.wav"));
+            Click("btnPage1");
             Ui.Answer(Ui.Ok);
             ClickCell(0, 0);
             Assert.Contains(Ui.Dialogs, d => d.Contains("音乐文件不存在"));
             Assert.Equal(PlayStates.Stopped, BASSHelper.PlayState);
+            // the missing file stays unplayed and gray when another button plays
+            ClickCell(0, 1);
+            Assert.Equal(0, Count("select * from tb_Button where PlayState = 2"));
+            Assert.Equal(AHelper.ButtonInvalidColor, Colour(0, 0));
         }
 
         [Fact]
@@ -71,14 +82,14 @@ namespace Avatar.Tests
             Assert.Equal(PlayStates.Paused, BASSHelper.PlayState);
             Click("btnPause");
             Assert.Equal(PlayStates.Playing, BASSHelper.PlayState);
-            Ui.Run(() =>
-            {
-                var track = F<TrackBarControl>("trackProgress");
-                Ui.Raise(track, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
-                track.Value = 6;
-                Ui.Raise(track, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
-            });
+            // the thumb is held longer than a timer tick
+            Seek(6, 1500);
             Assert.Equal(6, BASSHelper.CurrentPosition);
+            // seeking while paused resumes with the times running
+            Click("btnPause");
+            Seek(3, 0);
+            Ui.Wait(2500);
+            Assert.Contains(Label("lblCurrentTime"), new[] { "00:00:04", "00:00:05" });
             Ui.Run(() => F<TrackBarControl>("trackVolume").Value = 30);
             Assert.Equal(30, BASSHelper.Volume);
             Assert.Equal(0.3f, Volume(), 2);
@@ -86,19 +97,36 @@ namespace Avatar.Tests
             Click("btnStop");
             Assert.Equal(PlayStates.Stopped, BASSHelper.PlayState);
             Assert.Equal(AHelper.ButtonPlayedColor, Colour(0, 0));
-            Ui.Run(() => Assert.False(B("btnPause").Enabled));
+            Ui.Run(() => Assert.False(B("btnPause").Enabled || F<TrackBarControl>("trackProgress").Enabled));
+        }
+
+        void Seek(int seconds, int holdMs)
+        {
+            var track = Ui.Run(() => F<TrackBarControl>("trackProgress"));
+            Ui.Run(() => { Ui.Raise(track, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)); track.Value = seconds; });
+            Ui.Wait(holdMs);
+            Ui.Run(() => Ui.Raise(track, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
         }
 
         [Fact]
         public void Modes_NextAndPlaylistGoOnByThemselves()
         {
             Page(2, 2, 2);
+            AddPage(2, "q");
+            AddMusic(0, 0, Ui.NewWav("x.wav", 9), Ui.NewWav("y.wav", 9), Ui.NewWav("z.wav", 9));
+            Click("btnPage1");
             ClickCell(0, 0);
             Click("btnNext");
             Assert.Equal(AHelper.ButtonPlayedColor, Colour(0, 0));
             Assert.Equal(AHelper.ButtonPlayingColor, Colour(0, 1));
             Click("btnPlayList");
+            // the playlist goes on with page 1 while page 2 is shown
+            Click("btnPage2");
             Ui.Wait(3600);
+            Assert.EndsWith("s2.wav", BASSHelper.FilePath);
+            Assert.EndsWith("s2", Label("lblCurPlay"));
+            Assert.Equal(Color.Empty, Colour(0, 2));
+            Click("btnPage1");
             Assert.Equal(AHelper.ButtonPlayedColor, Colour(0, 1));
             Assert.Equal(AHelper.ButtonPlayingColor, Colour(0, 2));
             Ui.Wait(3400);
