@@ -150,7 +150,7 @@ namespace Avatar
                             if (iIndex4Files > Files.Length - 1) break;
                             file = new FileInfo(Files[iIndex4Files]);
                         }
-                        while (file.Extension == "" || ("音乐文件(*.ape,*.flac,*.mp3,*.mp2,*.mp1,*.ogg,*.wav,*.aiff,*.m4a)|*.ape;*.flac;*.mp3;*.mp2;*.mp1;*.ogg;*.wav;*.aiff;*.m4a|全部文件(*.*)|*.*").IndexOf(file.Extension, StringComparison.OrdinalIgnoreCase) == -1);
+                        while (!AHelper.IsMusicFile(file));
                         if (iIndex4Files > Files.Length - 1)
                         {
                             break;

@@ -217,7 +217,7 @@ namespace Avatar
                                     break;
 
                                 öFileInfo = new FileInfo(files[file_index]);
-                                if (öFileInfo.Extension != "" && "音乐文件(*.ape,*.flac,*.mp3,*.mp2,*.mp1,*.ogg,*.wav,*.aiff,*.m4a)|*.ape;*.flac;*.mp3;*.mp2;*.mp1;*.ogg;*.wav;*.aiff;*.m4a|全部文件(*.*)|*.*".IndexOf(öFileInfo.Extension, StringComparison.OrdinalIgnoreCase) != -1)
+                                if (AHelper.IsMusicFile(öFileInfo))
                                     break;
                             }
 
