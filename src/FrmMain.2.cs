@@ -208,6 +208,7 @@ namespace Avatar
             frm.txtMusicSrc.Text = ButtonData.MusicSrc;
             frm.lblButtonId.Text = ButtonData.ButtonId;
             frm.ShowDialog();
+            frm.Dispose();
             this.TopMost = AHelper.IsTopMost;
         }
         // 删除音乐
@@ -457,7 +458,7 @@ namespace Avatar
                     {
                         if (Regex.Replace(keysList[j], "[0-9]+", "").ToUpper() != "C") continue;
                         ButtonData.ButtonId = GuidHelper.NewGuid(false);
-                        ButtonData.CellNo = Convert.ToInt32(keysList[j].Replace("c", ""));
+                        ButtonData.CellNo = Convert.ToInt32(keysList[j].ToLower().Replace("c", ""));
                         ButtonData.CellRow = AHelper.CalcCellRow(ButtonData.CellNo);
                         ButtonData.CellCol = AHelper.CalcCellCol(ButtonData.CellNo);
                         ButtonData.Title = IniHelper.GetString(sectionsList[i], "c" + ButtonData.CellNo.ToString(), "", fileName);

@@ -49,6 +49,8 @@ namespace Avatar
 
         private void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A double-click on a header of an empty list has no row to go to.
+            if (dgv.CurrentRow == null) return;
             //清楚上一编组使用标志,避免闪烁
             FrmMain.Instance.SetPrevButtonBackColor();
 

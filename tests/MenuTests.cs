@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -247,9 +248,16 @@ namespace Avatar.Tests
             PageWith("alpha", "beta");
             string csv = Path.Combine(Ui.Dir, "out.csv");
             int found = 0;
+            Exception headerClick = null;
             Ui.Answer(f =>
             {
                 var grid = Ui.Get<DataGridView>(f, "dgv");
+                // a double-click on a header of an empty list goes nowhere (Windows raises it for
+                // headers, Mono does not, so the handler is called as Windows calls it)
+                Ui.Get<TextEdit>(f, "txtKeyword").Text = "none";
+                Ui.Get<SimpleButton>(f, "btnButton").PerformClick();
+                try { f.GetType().GetMethod("dgv_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { grid, new DataGridViewCellEventArgs(0, -1) }); }
+                catch (Exception x) { headerClick = x; }
                 Ui.Get<TextEdit>(f, "txtKeyword").Text = "bet";
                 Ui.Get<SimpleButton>(f, "btnButton").PerformClick();
                 found = grid.RowCount;
@@ -259,6 +267,7 @@ namespace Avatar.Tests
                 Ui.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
             });
             Click("btnFind");
+            Assert.Null(headerClick);
             Assert.Equal(1, found);
             Assert.Contains("beta", File.ReadAllText(csv));
             Assert.Equal(PlayStates.Playing, BASSHelper.PlayState);
