@@ -97,11 +97,15 @@ namespace Avatar
         #region 计算按钮
 
         /// <summary>
+        /// 打开音乐文件的过滤器
+        /// </summary>
+        public const string MUSIC_FILTER = "音乐文件(*.ape,*.flac,*.mp3,*.mp2,*.mp1,*.ogg,*.wav,*.aiff,*.m4a)|*.ape;*.flac;*.mp3;*.mp2;*.mp1;*.ogg;*.wav;*.aiff;*.m4a|全部文件(*.*)|*.*";
+        /// <summary>
         /// 音乐文件：扩展名（不分大小写）在音乐文件过滤器中，没有扩展名的不算
         /// </summary>
         public static bool IsMusicFile(System.IO.FileInfo file)
         {
-            return file.Extension != "" && "音乐文件(*.ape,*.flac,*.mp3,*.mp2,*.mp1,*.ogg,*.wav,*.aiff,*.m4a)|*.ape;*.flac;*.mp3;*.mp2;*.mp1;*.ogg;*.wav;*.aiff;*.m4a|全部文件(*.*)|*.*".IndexOf(file.Extension, System.StringComparison.OrdinalIgnoreCase) != -1;
+            return file.Extension != "" && MUSIC_FILTER.IndexOf(file.Extension, System.StringComparison.OrdinalIgnoreCase) != -1;
         }
         /// <summary>
         /// 计算按钮位置

@@ -27,7 +27,7 @@ namespace Avatar
         {
             using (OpenFileDialog ofd = new OpenFileDialog())
             {
-                ofd.Filter = "音乐文件(*.ape,*.flac,*.mp3,*.mp2,*.mp1,*.ogg,*.wav,*.aiff,*.m4a)|*.ape;*.flac;*.mp3;*.mp2;*.mp1;*.ogg;*.wav;*.aiff;*.m4a|全部文件(*.*)|*.*";
+                ofd.Filter = AHelper.MUSIC_FILTER;
                 if (ofd.ShowDialog() == DialogResult.OK) txtMusicSrc.Text = ofd.FileName;
             }
         }

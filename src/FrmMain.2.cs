@@ -127,7 +127,7 @@ namespace Avatar
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Multiselect = true;
             ofd.DefaultExt = ".mp3";
-            ofd.Filter = "音乐文件(*.ape,*.flac,*.mp3,*.mp2,*.mp1,*.ogg,*.wav,*.aiff,*.m4a)|*.ape;*.flac;*.mp3;*.mp2;*.mp1;*.ogg;*.wav;*.aiff;*.m4a|全部文件(*.*)|*.*";
+            ofd.Filter = AHelper.MUSIC_FILTER;
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 //MP3

@@ -202,7 +202,7 @@ namespace Avatar.Tests
             Assert.True(IniHelper.GetBoolean("Main", "IsEnableEQ"));
             Ui.Answer(f =>
             {
-                ((TrackBar)Ui.Find(f, "trackBand0")).Value = 6;
+                ((TrackBar)CtrlHelper.FindControl(f, "trackBand0")).Value = 6;
                 f.Close();
             });
             Click("btnEQ");

@@ -124,11 +124,6 @@ namespace Avatar.Tests
             }
         }
 
-        public static Control Find(Control parent, string name)
-        {
-            return All(parent).First(c => c.Name == name);
-        }
-
         public static T Get<T>(object owner, string field)
         {
             return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
