@@ -108,7 +108,7 @@ INSERT INTO tb_Cur_Group_Page (GroupText, PageNo, Inuse) VALUES
         /// <summary>
         /// 放进 '…' 字面量的文本：单引号成对，读回时与原文一致
         /// </summary>
-        public static string String2Json(string text)
+        public static string EscapeSql(string text)
         {
             return (text ?? "").Replace("'", "''");
         }

@@ -72,7 +72,7 @@ namespace Avatar
             this.barBtnNewPlan = new DevExpress.XtraBars.BarButtonItem();
             this.barBtnRenamePlan = new DevExpress.XtraBars.BarButtonItem();
             this.barBtnDeleteCurPlan = new DevExpress.XtraBars.BarButtonItem();
-            this.barBtnInportSSP = new DevExpress.XtraBars.BarButtonItem();
+            this.barBtnImportSSP = new DevExpress.XtraBars.BarButtonItem();
             this.barHeaderItem10 = new DevExpress.XtraBars.BarHeaderItem();
             this.barLinkContainerPlan = new DevExpress.XtraBars.BarLinkContainerItem();
             this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
@@ -81,15 +81,15 @@ namespace Avatar
             this.barBtnResetThisPage = new DevExpress.XtraBars.BarButtonItem();
             this.barBtnResetAllPages = new DevExpress.XtraBars.BarButtonItem();
             this.barHeaderItem1 = new DevExpress.XtraBars.BarHeaderItem();
-            this.barBtnRemoveThisGroupCustomerColor = new DevExpress.XtraBars.BarButtonItem();
-            this.barBtnRemoveAllPageCustomerColor = new DevExpress.XtraBars.BarButtonItem();
+            this.barBtnRemoveThisGroupCustomColor = new DevExpress.XtraBars.BarButtonItem();
+            this.barBtnRemoveAllPageCustomColor = new DevExpress.XtraBars.BarButtonItem();
             this.barHeaderItem2 = new DevExpress.XtraBars.BarHeaderItem();
-            this.barBtnRemoveThisPageCustomerColor = new DevExpress.XtraBars.BarButtonItem();
-            this.barBtnRemoveAllBottonCustomerColor = new DevExpress.XtraBars.BarButtonItem();
+            this.barBtnRemoveThisPageCustomColor = new DevExpress.XtraBars.BarButtonItem();
+            this.barBtnRemoveAllButtonCustomColor = new DevExpress.XtraBars.BarButtonItem();
             this.barBtnRemoveAllVolumeSettings = new DevExpress.XtraBars.BarButtonItem();
             this.barBtnSetting = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
-            this.PmTool = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.pmTool = new DevExpress.XtraBars.PopupMenu(this.components);
             this.barBtnRepeatMusic = new DevExpress.XtraBars.BarButtonItem();
             this.barBtnVerifyMusic = new DevExpress.XtraBars.BarButtonItem();
             this.barBtnAllMusic = new DevExpress.XtraBars.BarButtonItem();
@@ -220,7 +220,7 @@ namespace Avatar
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pmFile)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pmEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.PmTool)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pmTool)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pmHelp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemToggleSwitch1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemToggleSwitch2)).BeginInit();
@@ -270,13 +270,13 @@ namespace Avatar
             this.skinDropDownButtonItem1,
             this.barToggleTopMost,
             this.barBtnNewPlan,
-            this.barBtnInportSSP,
+            this.barBtnImportSSP,
             this.barBtnResetAllPages,
             this.barBtnResetThisPage,
-            this.barBtnRemoveThisGroupCustomerColor,
-            this.barBtnRemoveThisPageCustomerColor,
-            this.barBtnRemoveAllPageCustomerColor,
-            this.barBtnRemoveAllBottonCustomerColor,
+            this.barBtnRemoveThisGroupCustomColor,
+            this.barBtnRemoveThisPageCustomColor,
+            this.barBtnRemoveAllPageCustomColor,
+            this.barBtnRemoveAllButtonCustomColor,
             this.barBtnRepeatMusic,
             this.barBtnVerifyMusic,
             this.barBtnAllMusic,
@@ -367,7 +367,7 @@ namespace Avatar
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnNewPlan),
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnRenamePlan),
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnDeleteCurPlan),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barBtnInportSSP),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barBtnImportSSP),
             new DevExpress.XtraBars.LinkPersistInfo(this.barHeaderItem10),
             new DevExpress.XtraBars.LinkPersistInfo(this.barLinkContainerPlan)});
             this.pmFile.Manager = this.barManager1;
@@ -400,14 +400,14 @@ namespace Avatar
             this.barBtnDeleteCurPlan.Name = "barBtnDeleteCurPlan";
             this.barBtnDeleteCurPlan.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnDeleteCurPlan_ItemClick);
             // 
-            // barBtnInportSSP
+            // barBtnImportSSP
             // 
-            this.barBtnInportSSP.Caption = "导入SSP列表";
-            this.barBtnInportSSP.Id = 16;
-            this.barBtnInportSSP.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barBtnInportSSP.ImageOptions.Image")));
-            this.barBtnInportSSP.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barBtnInportSSP.ImageOptions.LargeImage")));
-            this.barBtnInportSSP.Name = "barBtnInportSSP";
-            this.barBtnInportSSP.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnInportSSP_ItemClick);
+            this.barBtnImportSSP.Caption = "导入SSP列表";
+            this.barBtnImportSSP.Id = 16;
+            this.barBtnImportSSP.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barBtnImportSSP.ImageOptions.Image")));
+            this.barBtnImportSSP.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barBtnImportSSP.ImageOptions.LargeImage")));
+            this.barBtnImportSSP.Name = "barBtnImportSSP";
+            this.barBtnImportSSP.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnImportSSP_ItemClick);
             // 
             // barHeaderItem10
             // 
@@ -437,11 +437,11 @@ namespace Avatar
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnResetThisPage),
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnResetAllPages),
             new DevExpress.XtraBars.LinkPersistInfo(this.barHeaderItem1),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barBtnRemoveThisGroupCustomerColor),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barBtnRemoveAllPageCustomerColor),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barBtnRemoveThisGroupCustomColor),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barBtnRemoveAllPageCustomColor),
             new DevExpress.XtraBars.LinkPersistInfo(this.barHeaderItem2),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barBtnRemoveThisPageCustomerColor),
-            new DevExpress.XtraBars.LinkPersistInfo(this.barBtnRemoveAllBottonCustomerColor),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barBtnRemoveThisPageCustomColor),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barBtnRemoveAllButtonCustomColor),
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnRemoveAllVolumeSettings)});
             this.pmEdit.Manager = this.barManager1;
             this.pmEdit.Name = "pmEdit";
@@ -476,23 +476,23 @@ namespace Avatar
             this.barHeaderItem1.Id = 53;
             this.barHeaderItem1.Name = "barHeaderItem1";
             // 
-            // barBtnRemoveThisGroupCustomerColor
+            // barBtnRemoveThisGroupCustomColor
             // 
-            this.barBtnRemoveThisGroupCustomerColor.Caption = "删除当前编组页面按钮颜色";
-            this.barBtnRemoveThisGroupCustomerColor.Id = 27;
-            this.barBtnRemoveThisGroupCustomerColor.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveThisGroupCustomerColor.ImageOptions.Image")));
-            this.barBtnRemoveThisGroupCustomerColor.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveThisGroupCustomerColor.ImageOptions.LargeImage")));
-            this.barBtnRemoveThisGroupCustomerColor.Name = "barBtnRemoveThisGroupCustomerColor";
-            this.barBtnRemoveThisGroupCustomerColor.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnRemoveThisGroupCustomerColor_ItemClick);
+            this.barBtnRemoveThisGroupCustomColor.Caption = "删除当前编组页面按钮颜色";
+            this.barBtnRemoveThisGroupCustomColor.Id = 27;
+            this.barBtnRemoveThisGroupCustomColor.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveThisGroupCustomColor.ImageOptions.Image")));
+            this.barBtnRemoveThisGroupCustomColor.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveThisGroupCustomColor.ImageOptions.LargeImage")));
+            this.barBtnRemoveThisGroupCustomColor.Name = "barBtnRemoveThisGroupCustomColor";
+            this.barBtnRemoveThisGroupCustomColor.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnRemoveThisGroupCustomColor_ItemClick);
             // 
-            // barBtnRemoveAllPageCustomerColor
+            // barBtnRemoveAllPageCustomColor
             // 
-            this.barBtnRemoveAllPageCustomerColor.Caption = "删除全部编组页面按钮颜色";
-            this.barBtnRemoveAllPageCustomerColor.Id = 29;
-            this.barBtnRemoveAllPageCustomerColor.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveAllPageCustomerColor.ImageOptions.Image")));
-            this.barBtnRemoveAllPageCustomerColor.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveAllPageCustomerColor.ImageOptions.LargeImage")));
-            this.barBtnRemoveAllPageCustomerColor.Name = "barBtnRemoveAllPageCustomerColor";
-            this.barBtnRemoveAllPageCustomerColor.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnRemoveAllPageCustomerColor_ItemClick);
+            this.barBtnRemoveAllPageCustomColor.Caption = "删除全部编组页面按钮颜色";
+            this.barBtnRemoveAllPageCustomColor.Id = 29;
+            this.barBtnRemoveAllPageCustomColor.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveAllPageCustomColor.ImageOptions.Image")));
+            this.barBtnRemoveAllPageCustomColor.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveAllPageCustomColor.ImageOptions.LargeImage")));
+            this.barBtnRemoveAllPageCustomColor.Name = "barBtnRemoveAllPageCustomColor";
+            this.barBtnRemoveAllPageCustomColor.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnRemoveAllPageCustomColor_ItemClick);
             // 
             // barHeaderItem2
             // 
@@ -500,23 +500,23 @@ namespace Avatar
             this.barHeaderItem2.Id = 54;
             this.barHeaderItem2.Name = "barHeaderItem2";
             // 
-            // barBtnRemoveThisPageCustomerColor
+            // barBtnRemoveThisPageCustomColor
             // 
-            this.barBtnRemoveThisPageCustomerColor.Caption = "删除当前页面音乐按钮颜色";
-            this.barBtnRemoveThisPageCustomerColor.Id = 28;
-            this.barBtnRemoveThisPageCustomerColor.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveThisPageCustomerColor.ImageOptions.Image")));
-            this.barBtnRemoveThisPageCustomerColor.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveThisPageCustomerColor.ImageOptions.LargeImage")));
-            this.barBtnRemoveThisPageCustomerColor.Name = "barBtnRemoveThisPageCustomerColor";
-            this.barBtnRemoveThisPageCustomerColor.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnRemoveThisPageCustomerColor_ItemClick);
+            this.barBtnRemoveThisPageCustomColor.Caption = "删除当前页面音乐按钮颜色";
+            this.barBtnRemoveThisPageCustomColor.Id = 28;
+            this.barBtnRemoveThisPageCustomColor.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveThisPageCustomColor.ImageOptions.Image")));
+            this.barBtnRemoveThisPageCustomColor.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveThisPageCustomColor.ImageOptions.LargeImage")));
+            this.barBtnRemoveThisPageCustomColor.Name = "barBtnRemoveThisPageCustomColor";
+            this.barBtnRemoveThisPageCustomColor.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnRemoveThisPageCustomColor_ItemClick);
             // 
-            // barBtnRemoveAllBottonCustomerColor
+            // barBtnRemoveAllButtonCustomColor
             // 
-            this.barBtnRemoveAllBottonCustomerColor.Caption = "删除全部页面音乐按钮颜色";
-            this.barBtnRemoveAllBottonCustomerColor.Id = 30;
-            this.barBtnRemoveAllBottonCustomerColor.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveAllBottonCustomerColor.ImageOptions.Image")));
-            this.barBtnRemoveAllBottonCustomerColor.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveAllBottonCustomerColor.ImageOptions.LargeImage")));
-            this.barBtnRemoveAllBottonCustomerColor.Name = "barBtnRemoveAllBottonCustomerColor";
-            this.barBtnRemoveAllBottonCustomerColor.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnRemoveAllBottonCustomerColor_ItemClick);
+            this.barBtnRemoveAllButtonCustomColor.Caption = "删除全部页面音乐按钮颜色";
+            this.barBtnRemoveAllButtonCustomColor.Id = 30;
+            this.barBtnRemoveAllButtonCustomColor.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveAllButtonCustomColor.ImageOptions.Image")));
+            this.barBtnRemoveAllButtonCustomColor.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barBtnRemoveAllButtonCustomColor.ImageOptions.LargeImage")));
+            this.barBtnRemoveAllButtonCustomColor.Name = "barBtnRemoveAllButtonCustomColor";
+            this.barBtnRemoveAllButtonCustomColor.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnRemoveAllButtonCustomColor_ItemClick);
             // 
             // barBtnRemoveAllVolumeSettings
             // 
@@ -540,18 +540,18 @@ namespace Avatar
             this.barButtonItem4.ActAsDropDown = true;
             this.barButtonItem4.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
             this.barButtonItem4.Caption = "工具";
-            this.barButtonItem4.DropDownControl = this.PmTool;
+            this.barButtonItem4.DropDownControl = this.pmTool;
             this.barButtonItem4.Id = 3;
             this.barButtonItem4.Name = "barButtonItem4";
             // 
-            // PmTool
+            // pmTool
             // 
-            this.PmTool.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            this.pmTool.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnRepeatMusic),
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnVerifyMusic),
             new DevExpress.XtraBars.LinkPersistInfo(this.barBtnAllMusic)});
-            this.PmTool.Manager = this.barManager1;
-            this.PmTool.Name = "PmTool";
+            this.pmTool.Manager = this.barManager1;
+            this.pmTool.Name = "pmTool";
             // 
             // barBtnRepeatMusic
             // 
@@ -757,7 +757,7 @@ namespace Avatar
             this.barBtnSetPageColor.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("barBtnSetPageColor.ImageOptions.Image")));
             this.barBtnSetPageColor.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("barBtnSetPageColor.ImageOptions.LargeImage")));
             this.barBtnSetPageColor.Name = "barBtnSetPageColor";
-            this.barBtnSetPageColor.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnPageColor_ItemClick);
+            this.barBtnSetPageColor.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barBtnSetPageColor_ItemClick);
             // 
             // barBtnDeleteThisPageButtons
             // 
@@ -2365,7 +2365,7 @@ namespace Avatar
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pmFile)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pmEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.PmTool)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pmTool)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pmHelp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemToggleSwitch1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemToggleSwitch2)).EndInit();

@@ -186,9 +186,9 @@ namespace Avatar
                         p1.Append(ButtonData.CellNo.ToString() + "','");
                         p1.Append(ButtonData.CellRow.ToString() + "','");
                         p1.Append(ButtonData.CellCol.ToString() + "','");
-                        p1.Append(DBHelper.String2Json(ButtonData.Title) + "','");
-                        p1.Append(DBHelper.String2Json(ButtonData.Note) + "','");
-                        p1.Append(DBHelper.String2Json(ButtonData.MusicSrc) + "','");
+                        p1.Append(DBHelper.EscapeSql(ButtonData.Title) + "','");
+                        p1.Append(DBHelper.EscapeSql(ButtonData.Note) + "','");
+                        p1.Append(DBHelper.EscapeSql(ButtonData.MusicSrc) + "','");
                         p1.Append(ButtonData.MusicTime + "','");
                         p1.Append(ButtonData.PlayState.ToString() + "');");
                     }
@@ -398,7 +398,7 @@ namespace Avatar
             }
         }
         // 导入爱微AVSET
-        private void barBtnInportSSP_ItemClick(object sender, ItemClickEventArgs e)
+        private void barBtnImportSSP_ItemClick(object sender, ItemClickEventArgs e)
         {
             try
             {
@@ -450,7 +450,7 @@ namespace Avatar
                     sbSQL.Append(CurView.GroupText.Replace("'", "''") + "','");
                     sbSQL.Append(CurView.PageId + "','");
                     sbSQL.Append(CurView.PageNo.ToString() + "','");
-                    sbSQL.Append(DBHelper.String2Json(CurView.PageText) + "','");
+                    sbSQL.Append(DBHelper.EscapeSql(CurView.PageText) + "','");
                     sbSQL.Append((CurView.PageColor ?? "").Replace("'", "''") + "');");
 
                     keysList = IniHelper.GetAllKeys(sectionsList[i], fileName);
@@ -487,9 +487,9 @@ namespace Avatar
                         sbSQL.Append(ButtonData.CellNo.ToString() + "','");
                         sbSQL.Append(ButtonData.CellRow.ToString() + "','");
                         sbSQL.Append(ButtonData.CellCol.ToString() + "','");
-                        sbSQL.Append(DBHelper.String2Json(ButtonData.Title) + "','");
-                        sbSQL.Append(DBHelper.String2Json(ButtonData.Note) + "','");
-                        sbSQL.Append(DBHelper.String2Json(ButtonData.MusicSrc) + "','");
+                        sbSQL.Append(DBHelper.EscapeSql(ButtonData.Title) + "','");
+                        sbSQL.Append(DBHelper.EscapeSql(ButtonData.Note) + "','");
+                        sbSQL.Append(DBHelper.EscapeSql(ButtonData.MusicSrc) + "','");
                         sbSQL.Append((ButtonData.MusicTime ?? "").Replace("'", "''") + "','");
                         sbSQL.Append((ButtonData.ButtonColor ?? "").Replace("'", "''") + "','");
                         sbSQL.Append(ButtonData.PlayState.ToString() + "');");
@@ -531,7 +531,7 @@ namespace Avatar
         #endregion barBtnReset
         #region  barBtnRestColor
         //总设置 - 删除本组播页颜色
-        private void barBtnRemoveThisGroupCustomerColor_ItemClick(object sender, ItemClickEventArgs e)
+        private void barBtnRemoveThisGroupCustomColor_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (!MB.Ask($"{e.Item.Caption}？")) return;
             StringBuilder p1 = new StringBuilder();
@@ -543,7 +543,7 @@ namespace Avatar
             BindPage();
         }
         //总设置 - 删除全部播页颜色
-        private void barBtnRemoveAllPageCustomerColor_ItemClick(object sender, ItemClickEventArgs e)
+        private void barBtnRemoveAllPageCustomColor_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (!MB.Ask($"{e.Item.Caption}？")) return;
             StringBuilder p1 = new StringBuilder();
@@ -554,7 +554,7 @@ namespace Avatar
             BindPage();
         }
         //总设置 - 删除播页按钮颜色
-        private void barBtnRemoveThisPageCustomerColor_ItemClick(object sender, ItemClickEventArgs e)
+        private void barBtnRemoveThisPageCustomColor_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (!MB.Ask($"{e.Item.Caption}？")) return;
             StringBuilder p1 = new StringBuilder();
@@ -566,7 +566,7 @@ namespace Avatar
             BindButton();
         }
         //总设置 - 删除全部播页按钮颜色
-        private void barBtnRemoveAllBottonCustomerColor_ItemClick(object sender, ItemClickEventArgs e)
+        private void barBtnRemoveAllButtonCustomColor_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (!MB.Ask($"{e.Item.Caption}？")) return;
             StringBuilder p1 = new StringBuilder();

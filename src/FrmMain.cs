@@ -252,9 +252,9 @@ namespace Avatar
                             sb.Append(AHelper.CalcCellNo(iRow, iCol) + "','");
                             sb.Append(iRow + "','");
                             sb.Append(iCol + "','");
-                            sb.Append(DBHelper.String2Json(ButtonData.Title) + "','");
-                            sb.Append(DBHelper.String2Json(ButtonData.Note) + "','");
-                            sb.Append(DBHelper.String2Json(ButtonData.MusicSrc) + "','");
+                            sb.Append(DBHelper.EscapeSql(ButtonData.Title) + "','");
+                            sb.Append(DBHelper.EscapeSql(ButtonData.Note) + "','");
+                            sb.Append(DBHelper.EscapeSql(ButtonData.MusicSrc) + "','");
                             sb.Append(ButtonData.MusicTime + "','");
                             sb.Append(0 + "');");
                         }
@@ -607,7 +607,7 @@ namespace Avatar
                 BindButton();
             }
         }
-        private void barBtnPageColor_ItemClick(object sender, ItemClickEventArgs e)
+        private void barBtnSetPageColor_ItemClick(object sender, ItemClickEventArgs e)
         {
             var colorDialog = new ColorDialog();
             colorDialog.SolidColorOnly = true;

@@ -21,7 +21,7 @@ namespace Avatar
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.btnRepeatMusic = new DevExpress.XtraEditors.SimpleButton();
-            this.btnValidMusic = new DevExpress.XtraEditors.SimpleButton();
+            this.btnVerifyMusic = new DevExpress.XtraEditors.SimpleButton();
             this.btnAllMusic = new DevExpress.XtraEditors.SimpleButton();
             this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
             this.btnExport = new DevExpress.XtraEditors.SimpleButton();
@@ -86,7 +86,7 @@ namespace Avatar
             // layoutControl1
             // 
             this.layoutControl1.Controls.Add(this.btnRepeatMusic);
-            this.layoutControl1.Controls.Add(this.btnValidMusic);
+            this.layoutControl1.Controls.Add(this.btnVerifyMusic);
             this.layoutControl1.Controls.Add(this.btnAllMusic);
             this.layoutControl1.Controls.Add(this.btnDelete);
             this.layoutControl1.Controls.Add(this.btnExport);
@@ -118,16 +118,16 @@ namespace Avatar
             this.btnRepeatMusic.Text = "重复音乐";
             this.btnRepeatMusic.Click += new System.EventHandler(this.btnRepeatMusic_Click);
             // 
-            // btnValidMusic
+            // btnVerifyMusic
             // 
-            this.btnValidMusic.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnValidMusic.ImageOptions.SvgImage")));
-            this.btnValidMusic.Location = new System.Drawing.Point(718, 114);
-            this.btnValidMusic.Name = "btnValidMusic";
-            this.btnValidMusic.Size = new System.Drawing.Size(142, 38);
-            this.btnValidMusic.StyleController = this.layoutControl1;
-            this.btnValidMusic.TabIndex = 12;
-            this.btnValidMusic.Text = "无效音乐";
-            this.btnValidMusic.Click += new System.EventHandler(this.btnVerifyMusic_Click);
+            this.btnVerifyMusic.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnVerifyMusic.ImageOptions.SvgImage")));
+            this.btnVerifyMusic.Location = new System.Drawing.Point(718, 114);
+            this.btnVerifyMusic.Name = "btnVerifyMusic";
+            this.btnVerifyMusic.Size = new System.Drawing.Size(142, 38);
+            this.btnVerifyMusic.StyleController = this.layoutControl1;
+            this.btnVerifyMusic.TabIndex = 12;
+            this.btnVerifyMusic.Text = "无效音乐";
+            this.btnVerifyMusic.Click += new System.EventHandler(this.btnVerifyMusic_Click);
             // 
             // btnAllMusic
             // 
@@ -520,7 +520,7 @@ namespace Avatar
             // 
             // layoutControlItem11
             // 
-            this.layoutControlItem11.Control = this.btnValidMusic;
+            this.layoutControlItem11.Control = this.btnVerifyMusic;
             this.layoutControlItem11.Location = new System.Drawing.Point(692, 0);
             this.layoutControlItem11.MaxSize = new System.Drawing.Size(146, 42);
             this.layoutControlItem11.MinSize = new System.Drawing.Size(146, 42);
@@ -655,7 +655,7 @@ namespace Avatar
         private DevExpress.XtraEditors.SimpleButton btnAllMusic;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
         private DevExpress.XtraEditors.SimpleButton btnRepeatMusic;
-        private DevExpress.XtraEditors.SimpleButton btnValidMusic;
+        private DevExpress.XtraEditors.SimpleButton btnVerifyMusic;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;

@@ -92,7 +92,7 @@ namespace Avatar.Tests
             RightClickCell(0, 1);
             Item("barBtnDeleteButtonColor");
             Ui.Answer(Ui.Yes);
-            Item("barBtnRemoveAllBottonCustomerColor");
+            Item("barBtnRemoveAllButtonCustomColor");
             Assert.Equal(0, Count("select * from tb_Button where ButtonColor is not null"));
             Ui.Run(() => Assert.Equal(Color.Empty, Cell(0, 0).Style.BackColor));
         }
@@ -106,7 +106,7 @@ namespace Avatar.Tests
             Ui.Answer(Ui.Colour(5));
             Item("barBtnSetPageColor");
             Ui.Answer(Ui.Yes);
-            Item("barBtnRemoveThisGroupCustomerColor");
+            Item("barBtnRemoveThisGroupCustomColor");
             Ui.Run(() => Assert.Equal(Color.Empty, B("btnPage1").Appearance.BackColor));
             Assert.Equal(0, Count("select * from tb_Page where PageColor is not null"));
         }
@@ -198,7 +198,7 @@ namespace Avatar.Tests
             File.WriteAllText(set, "[Main]\r\nVersion=5\r\n[PageA1]\r\nPageName=Opening\r\nPageColor=$0000FF\r\nc1=Intro\r\nn1=first note\r\ns1="
                 + wav + "\r\nt1=00:00:01\r\nco1=65280\r\n[PageB2]\r\nPageName=Second\r\n");
             Ui.Answer(Ui.Files(set), Ui.Ok);
-            Item("barBtnInportSSP");
+            Item("barBtnImportSSP");
             Assert.Equal("show", Plan.CurTitle);
             Click("btnGroupA");
             Ui.Run(() =>
