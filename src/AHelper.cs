@@ -2,12 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using System.Collections.Generic;
-using System.Xml.Serialization;
-using System.Data.SQLite;
-using Microsoft.Win32;
-using System.Management;
-using System.IO.Ports;
-using System.Drawing.Drawing2D;
 
 namespace Avatar
 {

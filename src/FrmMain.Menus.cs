@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
-using System.Media;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -14,7 +13,7 @@ using DevExpress.XtraBars;
 
 namespace Avatar
 {
-    public partial class FrmMain : DevExpress.XtraEditors.XtraForm
+    public partial class FrmMain : XtraForm
     {
         #region barBtnPage
         // 复制页面颜色
@@ -26,22 +25,22 @@ namespace Avatar
         private void barBtnPastePageColor_ItemClick(object sender, ItemClickEventArgs e)
         {
             CurView.btnPage.Appearance.BackColor = AHelper.CopyColor;
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" update tb_Page ");
-            if (AHelper.CopyColor == Color.Empty) p1.Append(" set PageColor = null ");
-            else p1.Append(" set PageColor ='" + ColorTranslator.ToHtml(AHelper.CopyColor) + "'");
-            p1.Append(" where PageId ='" + CurView.PageId + "'");
-            DBHelper.Update(p1);
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" update tb_Page ");
+            if (AHelper.CopyColor == Color.Empty) sb.Append(" set PageColor = null ");
+            else sb.Append(" set PageColor ='" + ColorTranslator.ToHtml(AHelper.CopyColor) + "'");
+            sb.Append(" where PageId ='" + CurView.PageId + "'");
+            DBHelper.Update(sb);
         }
         // 删除页面颜色
         private void barBtnDeletePageColor_ItemClick(object sender, ItemClickEventArgs e)
         {
             CurView.btnPage.Appearance.BackColor = Color.Empty;
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" update tb_Page          ");
-            p1.Append(" set    PageColor = null ");
-            p1.Append(" where  PageId    ='" + CurView.PageId + "'");
-            DBHelper.Update(p1);
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" update tb_Page          ");
+            sb.Append(" set    PageColor = null ");
+            sb.Append(" where  PageId    ='" + CurView.PageId + "'");
+            DBHelper.Update(sb);
         }
         #endregion
         #region barBtnButton
@@ -49,20 +48,20 @@ namespace Avatar
         private void barBtnCopyToCUE_ItemClick(object sender, ItemClickEventArgs e)
         {
             //满格不允许载入
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" select *         ");
-            p1.Append(" from   tb_Button ");
-            p1.Append(" where  PageId ='99999999-9999-9999-9999-999999999999'");
-            p1.Append(" order by CellNo  ");
-            using (DataTable p = DBHelper.GetDataTable(p1))
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" select *         ");
+            sb.Append(" from   tb_Button ");
+            sb.Append(" where  PageId ='" + AHelper.CUE_PAGEID + "'");
+            sb.Append(" order by CellNo  ");
+            using (DataTable table = DBHelper.GetDataTable(sb))
             {
-                if (p.Rows.Count == 48)
+                if (table.Rows.Count == 48)
                 {
                     MT.Error("选听已满！");
                     return;
                 }
                 //找出未使用的选听编号
-                if (p.Rows.Count == 0)
+                if (table.Rows.Count == 0)
                 {
                     ButtonData.CellNo = 1;
                     ButtonData.CellRow = 0;
@@ -70,48 +69,48 @@ namespace Avatar
                 }
                 else
                 {
-                    string sCellNo = "";
-                    for (int i = 0; i < p.Rows.Count; i++)
+                    string cellNos = "";
+                    for (int i = 0; i < table.Rows.Count; i++)
                     {
-                        sCellNo += "(" + p.Rows[i]["CellNo"].ToString() + ")";
+                        cellNos += "(" + table.Rows[i]["CellNo"].ToString() + ")";
                     }
                     for (int j = 1; j <= 48; j++)
                     {
-                        if (sCellNo.IndexOf("(" + j.ToString() + ")") == -1)
+                        if (cellNos.IndexOf("(" + j.ToString() + ")") == -1)
                         {
-                            ButtonData.CellNo = j; ;
+                            ButtonData.CellNo = j;
                             ButtonData.CellRow = AHelper.CalcCellRow(j);
                             ButtonData.CellCol = AHelper.CalcCellCol(j);
                             break;
                         }
                     }
                 }
-                p1.Clear();
-                p1.Append(" insert into tb_Button ( ");
-                p1.Append(" ButtonId,  ");
-                p1.Append(" PageId,    ");
-                p1.Append(" CellNo,    ");
-                p1.Append(" CellRow,   ");
-                p1.Append(" CellCol,   ");
-                p1.Append(" Title,     ");
-                p1.Append(" Note,      ");
-                p1.Append(" MusicSrc,  ");
-                p1.Append(" MusicTime, ");
-                p1.Append(" PlayState )   ");
-                p1.Append(" select     ");
-                p1.Append(GuidHelper.NewGuid(true) + ",'");
-                p1.Append("99999999-9999-9999-9999-999999999999','");
-                p1.Append(ButtonData.CellNo.ToString() + "','");
-                p1.Append(ButtonData.CellRow.ToString() + "','");
-                p1.Append(ButtonData.CellCol.ToString() + "',");
-                p1.Append(" Title,     ");
-                p1.Append(" Note,      ");
-                p1.Append(" MusicSrc,  ");
-                p1.Append(" MusicTime, ");
-                p1.Append(" 0          ");
-                p1.Append(" from tb_Button ");
-                p1.Append(" where ButtonId ='" + ButtonData.ButtonId + "'");
-                if (DBHelper.Insert(p1)) MT.Ok("复制成功！");
+                sb.Clear();
+                sb.Append(" insert into tb_Button ( ");
+                sb.Append(" ButtonId,  ");
+                sb.Append(" PageId,    ");
+                sb.Append(" CellNo,    ");
+                sb.Append(" CellRow,   ");
+                sb.Append(" CellCol,   ");
+                sb.Append(" Title,     ");
+                sb.Append(" Note,      ");
+                sb.Append(" MusicSrc,  ");
+                sb.Append(" MusicTime, ");
+                sb.Append(" PlayState )   ");
+                sb.Append(" select     ");
+                sb.Append(GuidHelper.NewGuid(true) + ",'");
+                sb.Append(AHelper.CUE_PAGEID + "','");
+                sb.Append(ButtonData.CellNo.ToString() + "','");
+                sb.Append(ButtonData.CellRow.ToString() + "','");
+                sb.Append(ButtonData.CellCol.ToString() + "',");
+                sb.Append(" Title,     ");
+                sb.Append(" Note,      ");
+                sb.Append(" MusicSrc,  ");
+                sb.Append(" MusicTime, ");
+                sb.Append(" 0          ");
+                sb.Append(" from tb_Button ");
+                sb.Append(" where ButtonId ='" + ButtonData.ButtonId + "'");
+                if (DBHelper.Insert(sb)) MT.Ok("复制成功！");
             }
         }
         // 添加音乐
@@ -131,10 +130,10 @@ namespace Avatar
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 //MP3
-                string[] Files = ofd.FileNames;
+                string[] files = ofd.FileNames;
 
-                int iIndex4Files = -1;
-                StringBuilder p1 = new StringBuilder();
+                int fileIndex = -1;
+                StringBuilder sb = new StringBuilder();
                 // 载入文件 ============
                 for (int i = CurView.CellRow; i < dgv.RowCount; i++)
                 {
@@ -146,12 +145,12 @@ namespace Avatar
                         FileInfo file = null;
                         do
                         {
-                            iIndex4Files++;
-                            if (iIndex4Files > Files.Length - 1) break;
-                            file = new FileInfo(Files[iIndex4Files]);
+                            fileIndex++;
+                            if (fileIndex > files.Length - 1) break;
+                            file = new FileInfo(files[fileIndex]);
                         }
                         while (!AHelper.IsMusicFile(file));
-                        if (iIndex4Files > Files.Length - 1)
+                        if (fileIndex > files.Length - 1)
                         {
                             break;
                         }
@@ -168,33 +167,33 @@ namespace Avatar
                         dgv.Rows[i].Cells[j].Value = ButtonData.Title;
                         dgv.Rows[i].Cells[j].Tag = ButtonData.MusicSrc;
                         dgv.Rows[i].Cells[j].ToolTipText = ButtonData.Note;
-                        dgv2.Rows[i].Cells[j].Value = (ButtonData.ButtonId).Replace("'", "");
-                        p1.Append(" insert into tb_Button (");
-                        p1.Append(" ButtonId, ");
-                        p1.Append(" PageId,   ");
-                        p1.Append(" CellNo,   ");
-                        p1.Append(" CellRow,  ");
-                        p1.Append(" CellCol,  ");
-                        p1.Append(" Title,    ");
-                        p1.Append(" Note,     ");
-                        p1.Append(" MusicSrc, ");
-                        p1.Append(" MusicTime,");
-                        p1.Append(" PlayState    ");
-                        p1.Append(" ) values (");
-                        p1.Append(ButtonData.ButtonId + ",'");
-                        p1.Append(CurView.PageId + "','");
-                        p1.Append(ButtonData.CellNo.ToString() + "','");
-                        p1.Append(ButtonData.CellRow.ToString() + "','");
-                        p1.Append(ButtonData.CellCol.ToString() + "','");
-                        p1.Append(DBHelper.EscapeSql(ButtonData.Title) + "','");
-                        p1.Append(DBHelper.EscapeSql(ButtonData.Note) + "','");
-                        p1.Append(DBHelper.EscapeSql(ButtonData.MusicSrc) + "','");
-                        p1.Append(ButtonData.MusicTime + "','");
-                        p1.Append(ButtonData.PlayState.ToString() + "');");
+                        dgv2.Rows[i].Cells[j].Value = ButtonData.ButtonId.Replace("'", "");
+                        sb.Append(" insert into tb_Button (");
+                        sb.Append(" ButtonId, ");
+                        sb.Append(" PageId,   ");
+                        sb.Append(" CellNo,   ");
+                        sb.Append(" CellRow,  ");
+                        sb.Append(" CellCol,  ");
+                        sb.Append(" Title,    ");
+                        sb.Append(" Note,     ");
+                        sb.Append(" MusicSrc, ");
+                        sb.Append(" MusicTime,");
+                        sb.Append(" PlayState    ");
+                        sb.Append(" ) values (");
+                        sb.Append(ButtonData.ButtonId + ",'");
+                        sb.Append(CurView.PageId + "','");
+                        sb.Append(ButtonData.CellNo.ToString() + "','");
+                        sb.Append(ButtonData.CellRow.ToString() + "','");
+                        sb.Append(ButtonData.CellCol.ToString() + "','");
+                        sb.Append(DBHelper.EscapeSql(ButtonData.Title) + "','");
+                        sb.Append(DBHelper.EscapeSql(ButtonData.Note) + "','");
+                        sb.Append(DBHelper.EscapeSql(ButtonData.MusicSrc) + "','");
+                        sb.Append(ButtonData.MusicTime + "','");
+                        sb.Append(ButtonData.PlayState.ToString() + "');");
                     }
                 }
                 // 写入数据库
-                if (p1.Length > 0) DBHelper.Insert(p1);
+                if (sb.Length > 0) DBHelper.Insert(sb);
             }
         }
         // 编辑音乐
@@ -219,25 +218,25 @@ namespace Avatar
             dgv.Rows[CurView.CellRow].Cells[CurView.CellCol].Value = null;
             dgv.Rows[CurView.CellRow].Cells[CurView.CellCol].Tag = null;
             dgv.Rows[CurView.CellRow].Cells[CurView.CellCol].ToolTipText = null;
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" delete from tb_Button ");
-            p1.Append(" where  ButtonId ='" + ButtonData.ButtonId + "'");
-            DBHelper.Delete(p1);
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" delete from tb_Button ");
+            sb.Append(" where  ButtonId ='" + ButtonData.ButtonId + "'");
+            DBHelper.Delete(sb);
         }
         // 设置按钮颜色
         private void barBtnSetButtonColor_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ColorDialog cd = new ColorDialog();
-            cd.SolidColorOnly = true;
-            if (AHelper.CopyColor != Color.Empty) cd.Color = AHelper.CopyColor;
-            if (cd.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.SolidColorOnly = true;
+            if (AHelper.CopyColor != Color.Empty) colorDialog.Color = AHelper.CopyColor;
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                dgv.Rows[CurView.CellRow].Cells[CurView.CellCol].Style.BackColor = cd.Color;
-                StringBuilder p1 = new StringBuilder();
-                p1.Append(" update tb_Button    ");
-                p1.Append(" set    ButtonColor ='" + ColorTranslator.ToHtml(cd.Color) + "'");
-                p1.Append(" where  ButtonId    ='" + ButtonData.ButtonId + "'");
-                DBHelper.Update(p1);
+                dgv.Rows[CurView.CellRow].Cells[CurView.CellCol].Style.BackColor = colorDialog.Color;
+                StringBuilder sb = new StringBuilder();
+                sb.Append(" update tb_Button    ");
+                sb.Append(" set    ButtonColor ='" + ColorTranslator.ToHtml(colorDialog.Color) + "'");
+                sb.Append(" where  ButtonId    ='" + ButtonData.ButtonId + "'");
+                DBHelper.Update(sb);
             }
         }
         // 复制按钮颜色
@@ -250,23 +249,23 @@ namespace Avatar
         {
             if (CurView.CellRow == -1 || CurView.CellCol == -1) return;
             dgv.Rows[CurView.CellRow].Cells[CurView.CellCol].Style.BackColor = AHelper.CopyColor;
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" update  tb_Button          ");
-            if (AHelper.CopyColor == Color.Empty) p1.Append(" set ButtonColor = null ");
-            else p1.Append(" set ButtonColor ='" + ColorTranslator.ToHtml(AHelper.CopyColor) + "'");
-            p1.Append(" where   ButtonId    ='" + ButtonData.ButtonId + "'");
-            DBHelper.Update(p1);
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" update  tb_Button          ");
+            if (AHelper.CopyColor == Color.Empty) sb.Append(" set ButtonColor = null ");
+            else sb.Append(" set ButtonColor ='" + ColorTranslator.ToHtml(AHelper.CopyColor) + "'");
+            sb.Append(" where   ButtonId    ='" + ButtonData.ButtonId + "'");
+            DBHelper.Update(sb);
         }
         // 删除按钮颜色
         private void barBtnDeleteButtonColor_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (CurView.CellRow == -1 || CurView.CellCol == -1) return;
             dgv.Rows[CurView.CellRow].Cells[CurView.CellCol].Style.BackColor = Color.Empty;
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" update tb_Button          ");
-            p1.Append(" set    ButtonColor = null ");
-            p1.Append(" where  ButtonId    ='" + ButtonData.ButtonId + "'");
-            DBHelper.Update(p1);
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" update tb_Button          ");
+            sb.Append(" set    ButtonColor = null ");
+            sb.Append(" where  ButtonId    ='" + ButtonData.ButtonId + "'");
+            DBHelper.Update(sb);
         }
         #endregion
         #region barBtnFont
@@ -288,9 +287,9 @@ namespace Avatar
                     IniHelper.WriteString("Main", "ButtonFontStyleStr", fontDlg.Font.Style.ToString());
                 }
             }
-            catch (Exception fx)
+            catch (Exception ex)
             {
-                MB.Excp(fx);
+                MB.Excp(ex);
             }
         }
         // 设置全局按键字体颜色
@@ -298,18 +297,18 @@ namespace Avatar
         {
             try
             {
-                ColorDialog colorD = new ColorDialog();
-                colorD.Color = ColorTranslator.FromHtml(ButtonFont.ButtonFontColor);
-                if (colorD.ShowDialog() == DialogResult.OK)
+                ColorDialog colorDialog = new ColorDialog();
+                colorDialog.Color = ColorTranslator.FromHtml(ButtonFont.ButtonFontColor);
+                if (colorDialog.ShowDialog() == DialogResult.OK)
                 {
-                    dgv.RowsDefaultCellStyle.ForeColor = colorD.Color;
-                    ButtonFont.ButtonFontColor = ColorTranslator.ToHtml(colorD.Color);
-                    IniHelper.WriteString("Main", "ButtonFontColor", ColorTranslator.ToHtml(colorD.Color));
+                    dgv.RowsDefaultCellStyle.ForeColor = colorDialog.Color;
+                    ButtonFont.ButtonFontColor = ColorTranslator.ToHtml(colorDialog.Color);
+                    IniHelper.WriteString("Main", "ButtonFontColor", ColorTranslator.ToHtml(colorDialog.Color));
                 }
             }
-            catch (Exception fx)
+            catch (Exception ex)
             {
-                MB.Excp(fx);
+                MB.Excp(ex);
             }
         }
         #endregion
@@ -327,17 +326,17 @@ namespace Avatar
             }
             Plan.CurPlanId = GuidHelper.NewGuid(true);
             Plan.CurTitle = Plan.Title;
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" update tb_Plan set Inuse = 0; ");
-            p1.Append(" insert into tb_Plan ( ");
-            p1.Append(" PlanId,   ");
-            p1.Append(" Inuse,    ");
-            p1.Append(" Title     ");
-            p1.Append(" ) values (");
-            p1.Append(Plan.CurPlanId + ",");
-            p1.Append(1.ToString() + ",'");
-            p1.Append(Plan.Title.Replace("'", "''") + "');");
-            if (DBHelper.Insert(p1))
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" update tb_Plan set Inuse = 0; ");
+            sb.Append(" insert into tb_Plan ( ");
+            sb.Append(" PlanId,   ");
+            sb.Append(" Inuse,    ");
+            sb.Append(" Title     ");
+            sb.Append(" ) values (");
+            sb.Append(Plan.CurPlanId + ",");
+            sb.Append(1.ToString() + ",'");
+            sb.Append(Plan.Title.Replace("'", "''") + "');");
+            if (DBHelper.Insert(sb))
             {
                 BindPlan();
                 BindPage();
@@ -358,11 +357,11 @@ namespace Avatar
                 return;
             }
             Plan.CurTitle = Plan.Title;
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" update tb_Plan");
-            p1.Append(" set Title ='" + Plan.Title.Replace("'", "''") + "'");
-            p1.Append(" where PlanId ='" + Plan.CurPlanId + "'");
-            if (DBHelper.Update(p1))
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" update tb_Plan");
+            sb.Append(" set Title ='" + Plan.Title.Replace("'", "''") + "'");
+            sb.Append(" where PlanId ='" + Plan.CurPlanId + "'");
+            if (DBHelper.Update(sb))
             {
                 BindPlan();
             }
@@ -372,24 +371,24 @@ namespace Avatar
         private void barBtnDeleteCurPlan_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (!MB.Ask($"{e.Item.Caption}：{Plan.CurTitle} ？")) return;
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" delete from tb_Plan ");
-            p1.Append(" where  PlanId ='" + Plan.CurPlanId + "'; ");
-            p1.Append(" delete from tb_Button ");
-            p1.Append(" where  PageId in (    ");
-            p1.Append("        select PageId  ");
-            p1.Append("        from   tb_Page ");
-            p1.Append("        where  PlanId ='" + Plan.CurPlanId + "');");
-            p1.Append(" delete from tb_Page   ");
-            p1.Append(" where  PlanId ='" + Plan.CurPlanId + "'; ");
-            p1.Append(" update tb_Plan       ");
-            p1.Append(" set Inuse = 1        ");
-            p1.Append(" where PlanId in (    ");
-            p1.Append("       select PlanId  ");
-            p1.Append("       from   tb_Plan ");
-            p1.Append("       order by Title ");
-            p1.Append("       limit 1   );   ");
-            if (DBHelper.Delete(p1))
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" delete from tb_Plan ");
+            sb.Append(" where  PlanId ='" + Plan.CurPlanId + "'; ");
+            sb.Append(" delete from tb_Button ");
+            sb.Append(" where  PageId in (    ");
+            sb.Append("        select PageId  ");
+            sb.Append("        from   tb_Page ");
+            sb.Append("        where  PlanId ='" + Plan.CurPlanId + "');");
+            sb.Append(" delete from tb_Page   ");
+            sb.Append(" where  PlanId ='" + Plan.CurPlanId + "'; ");
+            sb.Append(" update tb_Plan       ");
+            sb.Append(" set Inuse = 1        ");
+            sb.Append(" where PlanId in (    ");
+            sb.Append("       select PlanId  ");
+            sb.Append("       from   tb_Plan ");
+            sb.Append("       order by Title ");
+            sb.Append("       limit 1   );   ");
+            if (DBHelper.Delete(sb))
             {
                 BindPlan();
                 BindPage();
@@ -504,9 +503,9 @@ namespace Avatar
                     ShowCurView();
                 }
             }
-            catch (Exception fx)
+            catch (Exception ex)
             {
-                MB.Excp(fx);
+                MB.Excp(ex);
             }
         }
         #endregion
@@ -520,10 +519,10 @@ namespace Avatar
         private void barBtnResetAllPages_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (!MB.Ask("重置全部已播按钮？")) return;
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" update tb_Button  ");
-            p1.Append(" set PlayState = 0 ");
-            DBHelper.Update(p1);
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" update tb_Button  ");
+            sb.Append(" set PlayState = 0 ");
+            DBHelper.Update(sb);
             BindButton();
             ShowCurView();
             this.FrmMain_Resize(sender, e);
@@ -534,34 +533,34 @@ namespace Avatar
         private void barBtnRemoveThisGroupCustomColor_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (!MB.Ask($"{e.Item.Caption}？")) return;
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" update tb_Page          ");
-            p1.Append(" set    PageColor = null ");
-            p1.Append(" where  PlanId    ='" + Plan.CurPlanId + "'");
-            p1.Append(" and    GroupText ='" + (CurView.GroupText ?? "").Replace("'", "''") + "'");
-            DBHelper.Update(p1);
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" update tb_Page          ");
+            sb.Append(" set    PageColor = null ");
+            sb.Append(" where  PlanId    ='" + Plan.CurPlanId + "'");
+            sb.Append(" and    GroupText ='" + (CurView.GroupText ?? "").Replace("'", "''") + "'");
+            DBHelper.Update(sb);
             BindPage();
         }
         //总设置 - 删除全部播页颜色
         private void barBtnRemoveAllPageCustomColor_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (!MB.Ask($"{e.Item.Caption}？")) return;
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" update tb_Page          ");
-            p1.Append(" set    PageColor = null ");
-            p1.Append(" where  PlanId    ='" + Plan.CurPlanId + "'");
-            DBHelper.Update(p1);
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" update tb_Page          ");
+            sb.Append(" set    PageColor = null ");
+            sb.Append(" where  PlanId    ='" + Plan.CurPlanId + "'");
+            DBHelper.Update(sb);
             BindPage();
         }
         //总设置 - 删除播页按钮颜色
         private void barBtnRemoveThisPageCustomColor_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (!MB.Ask($"{e.Item.Caption}？")) return;
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" update tb_Button          ");
-            p1.Append(" set    ButtonColor = null ");
-            p1.Append(" where  PageId      ='" + CurView.PageId + "'");
-            DBHelper.Update(p1);
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" update tb_Button          ");
+            sb.Append(" set    ButtonColor = null ");
+            sb.Append(" where  PageId      ='" + CurView.PageId + "'");
+            DBHelper.Update(sb);
             BindPage();
             BindButton();
         }
@@ -569,14 +568,14 @@ namespace Avatar
         private void barBtnRemoveAllButtonCustomColor_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (!MB.Ask($"{e.Item.Caption}？")) return;
-            StringBuilder p1 = new StringBuilder();
-            p1.Append(" update tb_Button          ");
-            p1.Append(" set    ButtonColor = null ");
-            p1.Append(" where  PageId  in (       ");
-            p1.Append("        select  PageId     ");
-            p1.Append("        from    tb_Page    ");
-            p1.Append("        where   PlanId ='" + Plan.CurPlanId + "')");
-            DBHelper.Update(p1);
+            StringBuilder sb = new StringBuilder();
+            sb.Append(" update tb_Button          ");
+            sb.Append(" set    ButtonColor = null ");
+            sb.Append(" where  PageId  in (       ");
+            sb.Append("        select  PageId     ");
+            sb.Append("        from    tb_Page    ");
+            sb.Append("        where   PlanId ='" + Plan.CurPlanId + "')");
+            DBHelper.Update(sb);
             BindPage();
             BindButton();
         }
@@ -707,7 +706,7 @@ namespace Avatar
             {
                 btnAutoFadeIn.Appearance.BackColor = Color.Empty;
             }
-            IniHelper.WriteBoolean("Main", " IsAutoFadeIn", BASSHelper.IsAutoFadeIn);
+            IniHelper.WriteBoolean("Main", "IsAutoFadeIn", BASSHelper.IsAutoFadeIn);
         }
         // 自动淡出
         private void btnAutoFadeOut_Click(object sender, EventArgs e)
@@ -721,16 +720,16 @@ namespace Avatar
             {
                 btnAutoFadeOut.Appearance.BackColor = Color.Empty;
             }
-            IniHelper.WriteBoolean("Main", " IsAutoFadeOut", BASSHelper.IsAutoFadeOut);
+            IniHelper.WriteBoolean("Main", "IsAutoFadeOut", BASSHelper.IsAutoFadeOut);
         }
         // 调音台
         private void btnEQ_Click(object sender, EventArgs e)
         {
-            bool tmp = this.TopMost;
+            bool topMost = this.TopMost;
             this.TopMost = false;
             FrmEQ frm = new FrmEQ();
             frm.ShowDialog();
-            this.TopMost = tmp;
+            this.TopMost = topMost;
         }
         #endregion
     }

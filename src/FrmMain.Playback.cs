@@ -1,17 +1,10 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using Microsoft.VisualBasic.Devices;
-using SWF = System.Windows.Forms;
-using DRW = System.Drawing;
-using Application = System.Windows.Forms.Application;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.Utils;
 
 namespace Avatar
@@ -39,7 +32,7 @@ namespace Avatar
                     BASSHelper.CloseEQ();
                     btnEQ.Appearance.BackColor = Color.Empty;
                 }
-                IniHelper.WriteBoolean("Main", " IsEnableEQ", BASSHelper.IsEnableEQ);
+                IniHelper.WriteBoolean("Main", "IsEnableEQ", BASSHelper.IsEnableEQ);
             }
         }
 
@@ -85,7 +78,7 @@ namespace Avatar
             }
             else
             {
-                btnMoveMode.Appearance.BackColor = System.Drawing.Color.Empty;
+                btnMoveMode.Appearance.BackColor = Color.Empty;
             }
         }
 
@@ -132,7 +125,7 @@ namespace Avatar
             }
             else
             {
-                btnRapidFire.Appearance.BackColor = System.Drawing.Color.Empty;
+                btnRapidFire.Appearance.BackColor = Color.Empty;
             }
             IniHelper.WriteBoolean("Main", "IsRapidFire", AHelper.IsRapidFire);
         }
@@ -146,7 +139,7 @@ namespace Avatar
             }
             else
             {
-                btnShuffle.Appearance.BackColor = System.Drawing.Color.Empty;
+                btnShuffle.Appearance.BackColor = Color.Empty;
             }
             IniHelper.WriteBoolean("Main", "IsShuffle", AHelper.IsShuffle);
         }
@@ -474,12 +467,12 @@ namespace Avatar
                 DBHelper.Update(strSQL);
                 #region 当前播放
                 ShowCurPlay();
-                SuperToolTip s = new SuperToolTip();
+                SuperToolTip superTip = new SuperToolTip();
                 ToolTipItem item = new ToolTipItem();
-                s.AllowHtmlText = DevExpress.Utils.DefaultBoolean.True;
+                superTip.AllowHtmlText = DefaultBoolean.True;
                 item.Text = "<color=red>" + lblCurPlay.Text + "</color>";
-                s.Items.Add(item);
-                lblCurPlay.SuperTip = s;
+                superTip.Items.Add(item);
+                lblCurPlay.SuperTip = superTip;
                 BASSHelper.FilePath = ButtonData.MusicSrc;
                 // TotalSeconds and TotalTime are read after Play, once the new file has been
                 // loaded.

@@ -2,13 +2,9 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using Microsoft.VisualBasic;
 using System;
-using System.Data;
 using System.Drawing;
 using System.IO;
-using System.Linq;
-using System.Management;
 using System.Text;
 using System.Windows.Forms;
 
@@ -20,10 +16,7 @@ namespace Avatar
         {
             dgv.ClearSelection();
 
-            if (sender is null || e is null)
-            {
-            }
-            else
+            if (sender != null && e != null)
             {
                 // Mono raises CellClick on the press of every mouse button: a right press opens the
                 // button menu and a press in move mode starts a drag, neither plays.
@@ -178,11 +171,11 @@ namespace Avatar
                 dgv.Rows[DragButton.SrcCellRow].Cells[DragButton.SrcCellCol].ToolTipText = null;
                 dgv.Rows[DragButton.SrcCellRow].Cells[DragButton.SrcCellCol].Style.BackColor = AHelper.ButtonEmptyColor;
                 dgv2.Rows[DragButton.SrcCellRow].Cells[DragButton.SrcCellCol].Value = null;
-                Point iPoint = DgvHelper.GetRowFromPoint(dgv, e.X, e.Y);
-                DragButton.TgtCellRow = iPoint.X;
-                DragButton.TgtCellCol = iPoint.Y;
+                Point cell = DgvHelper.GetRowFromPoint(dgv, e.X, e.Y);
+                DragButton.TgtCellRow = cell.X;
+                DragButton.TgtCellCol = cell.Y;
                 DragButton.TgtCellNo = AHelper.CalcCellNo(DragButton.TgtCellRow, DragButton.TgtCellCol);
-                DragButton.TgtButtonId = Convert.ToString(dgv2.Rows[DragButton.TgtCellRow].Cells[DragButton.TgtCellCol].Value).ToString();
+                DragButton.TgtButtonId = Convert.ToString(dgv2.Rows[DragButton.TgtCellRow].Cells[DragButton.TgtCellCol].Value);
                 dgv.Rows[DragButton.TgtCellRow].Cells[DragButton.TgtCellCol].Value = DragButton.SrcCellValue;
                 dgv.Rows[DragButton.TgtCellRow].Cells[DragButton.TgtCellCol].Tag = DragButton.SrcCellTag;
                 dgv.Rows[DragButton.TgtCellRow].Cells[DragButton.TgtCellCol].ToolTipText = DragButton.SrcCellToolTipText;
@@ -201,36 +194,36 @@ namespace Avatar
             else
             {
                 var files = (string[])e.Data.GetData(DataFormats.FileDrop);
-                int file_index = -1;
-                FileInfo öFileInfo = null;
+                int fileIndex = -1;
+                FileInfo fileInfo = null;
                 var sb = new StringBuilder();
-                for (int iRow = 0, loopTo = dgv.RowCount - 1; iRow <= loopTo; iRow++)
+                for (int iRow = 0; iRow < dgv.RowCount; iRow++)
                 {
-                    for (int iCol = 0, loopTo1 = dgv.ColumnCount - 1; iCol <= loopTo1; iCol++)
+                    for (int iCol = 0; iCol < dgv.ColumnCount; iCol++)
                     {
                         if (Convert.ToString(dgv.Rows[iRow].Cells[iCol].Value) == "")
                         {
                             while (true)
                             {
-                                file_index += 1;
-                                if (file_index > files.Length - 1)
+                                fileIndex += 1;
+                                if (fileIndex > files.Length - 1)
                                     break;
 
-                                öFileInfo = new FileInfo(files[file_index]);
-                                if (AHelper.IsMusicFile(öFileInfo))
+                                fileInfo = new FileInfo(files[fileIndex]);
+                                if (AHelper.IsMusicFile(fileInfo))
                                     break;
                             }
 
-                            if (file_index > files.Length - 1)
+                            if (fileIndex > files.Length - 1)
                             {
                                 break;
                             }
 
                             ButtonData.ButtonId = GuidHelper.NewGuid(true);
-                            ButtonData.Title = öFileInfo.Name.Replace(öFileInfo.Extension, "");
-                            ButtonData.MusicSrc = öFileInfo.FullName;
-                            ButtonData.MusicTime = BASSHelper.GetMusicTime(öFileInfo.FullName);
-                            ButtonData.Note = öFileInfo.Name.Replace(öFileInfo.Extension, "");
+                            ButtonData.Title = fileInfo.Name.Replace(fileInfo.Extension, "");
+                            ButtonData.MusicSrc = fileInfo.FullName;
+                            ButtonData.MusicTime = BASSHelper.GetMusicTime(fileInfo.FullName);
+                            ButtonData.Note = fileInfo.Name.Replace(fileInfo.Extension, "");
                             dgv.Rows[iRow].Cells[iCol].Value = ButtonData.Title;
                             dgv.Rows[iRow].Cells[iCol].Tag = ButtonData.MusicSrc;
                             dgv.Rows[iRow].Cells[iCol].ToolTipText = ButtonData.Note;
@@ -272,7 +265,7 @@ namespace Avatar
             CurView.PageText = "";
             for (int i = 1; i <= 18; i++)
             {
-                CurView.btnPage = (CtrlHelper.FindControl(tableLeft, "btnPage" + i) as SimpleButton);
+                CurView.btnPage = CtrlHelper.FindControl(tableLeft, "btnPage" + i) as SimpleButton;
                 CurView.btnPage.Tag = null;
                 CurView.btnPage.Text = "(空白页面)";
                 CurView.btnPage.Appearance.ForeColor = Color.Gray;
@@ -295,10 +288,10 @@ namespace Avatar
             sb.Append("                    );                         ");
             using (var table = DBHelper.GetDataTable(sb))
             {
-                for (int i = 0, loopTo = table.Rows.Count - 1; i <= loopTo; i++)
+                for (int i = 0; i < table.Rows.Count; i++)
                 {
                     CurView.btnPageName = "btnPage" + table.Rows[i]["PageNo"];
-                    CurView.btnPage = (CtrlHelper.FindControl(tableLeft, CurView.btnPageName) as SimpleButton);
+                    CurView.btnPage = CtrlHelper.FindControl(tableLeft, CurView.btnPageName) as SimpleButton;
                     CurView.btnPage.Appearance.ForeColor = Color.Empty;
                     CurView.btnPage.Tag = table.Rows[i]["PageId"].ToString();
                     CurView.btnPage.Text = table.Rows[i]["PageText"] + "";
@@ -341,7 +334,7 @@ namespace Avatar
             sb.Append(" where  PageId ='" + CurView.PageId + "'");
             using (var table = DBHelper.GetDataTable(sb))
             {
-                for (int i = 0, loopTo = table.Rows.Count - 1; i <= loopTo; i++)
+                for (int i = 0; i < table.Rows.Count; i++)
                 {
                     ButtonData.ButtonId = table.Rows[i]["ButtonId"].ToString();
                     ButtonData.CellRow = Convert.ToInt32(table.Rows[i]["CellRow"].ToString());
@@ -410,7 +403,7 @@ namespace Avatar
         {
             if ((sender as SimpleButton).Name == "btnQ")
             {
-                CurView.PageId = "99999999-9999-9999-9999-999999999999";
+                CurView.PageId = AHelper.CUE_PAGEID;
                 CurView.PageNo = 999;
                 CurView.PageText = (sender as SimpleButton).Text;
             }
@@ -474,7 +467,7 @@ namespace Avatar
             if (!MB.Ask(e.Item.Caption + "？"))
                 return;
             var sb = new StringBuilder();
-            sb.Append(" delete from tb_Button where PageId ='99999999-9999-9999-9999-999999999999';");
+            sb.Append(" delete from tb_Button where PageId ='" + AHelper.CUE_PAGEID + "';");
             if (DBHelper.Delete(sb))
             {
                 BindButton();

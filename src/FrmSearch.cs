@@ -110,7 +110,7 @@ namespace Avatar
          * 1. 先将需要的音乐,用MusicSrc拿出来
          * 2. 再过滤当前方案中的
          */
-        private void SearchMethod(int stype)
+        private void SearchMethod(int searchType)
         {
             // Doubling quotes keeps the keyword inside the LIKE literal; an empty keyword becomes
             // '%%' and matches every non-null value.
@@ -138,9 +138,9 @@ namespace Avatar
             sb.Append(" WHERE  p.PageId = b.PageId ");
             // 1 searches Title, 2 searches Note and 3 searches either; any other value adds no
             // filter and lists every button in the plan.
-            if (stype == 1) sb.Append(" AND  Title like '%" + key + "%'");
-            else if (stype == 2) sb.Append(" AND  Note  like '%" + key + "%'");
-            else if (stype == 3) sb.Append(" AND ( Title like '%" + key + "%' or Note like '%" + key + "%' ) ");
+            if (searchType == 1) sb.Append(" AND  Title like '%" + key + "%'");
+            else if (searchType == 2) sb.Append(" AND  Note  like '%" + key + "%'");
+            else if (searchType == 3) sb.Append(" AND ( Title like '%" + key + "%' or Note like '%" + key + "%' ) ");
             // Sorted by group, then page, so hits on the same page sit together.
             sb.Append(" ORDER BY GroupText ,       ");
             sb.Append("          PageNo;           ");
@@ -283,7 +283,7 @@ namespace Avatar
 
             sb.Append(" select *         ");
             sb.Append(" from   tb_Button ");
-            sb.Append(" where  PageId ='99999999-9999-9999-9999-999999999999'");
+            sb.Append(" where  PageId ='" + AHelper.CUE_PAGEID + "'");
             sb.Append(" order by CellNo  ");
 
             using (DataTable dt = DBHelper.GetDataTable(sb))
@@ -313,16 +313,16 @@ namespace Avatar
                     {
                         // Wrap each used CellNo in parentheses, for example "(1)(2)(11)", so
                         // searching for "(1)" cannot match inside "(11)" the way a bare "1" would.
-                        string st = "";
+                        string cellNos = "";
                         for (int i = 0; i < dt.Rows.Count; i++)
-                            st = st + "(" + dt.Rows[i]["CellNo"].ToString()+")";
+                            cellNos = cellNos + "(" + dt.Rows[i]["CellNo"].ToString()+")";
                         
                         //按钮No从1开始
                         for (int j = 1; j <= 48; j ++)
                         {                            
                             // The first number from 1 to 48 not in the string is the lowest free
                             // cue cell; with cells 1, 2 and 4 taken this picks 3.
-                            if (st.IndexOf("(" + j.ToString() + ")") == -1 )
+                            if (cellNos.IndexOf("(" + j.ToString() + ")") == -1 )
                             { 
                                 ButtonData.CellNo = j;
                                 // Row and column are derived from the chosen cell number, so they
@@ -349,7 +349,7 @@ namespace Avatar
 
                     sb.Append(" select     ");
                     sb.Append( GuidHelper.NewGuid(true) +",'");
-                    sb.Append("99999999-9999-9999-9999-999999999999','");
+                    sb.Append(AHelper.CUE_PAGEID + "','");
                     sb.Append(ButtonData.CellNo.ToString() + "','");
                     sb.Append(ButtonData.CellRow.ToString() + "','");
                     sb.Append(ButtonData.CellCol.ToString() + "',");

@@ -284,9 +284,3 @@ namespace DevExpress.XtraBars
         }
     }
 }
-
-namespace DevExpress.XtraBars.Alerter
-{
-    /// <summary>Only here so that the namespace exists.</summary>
-    public class AlertControl { }
-}
